@@ -1,0 +1,78 @@
+using Microsoft.Win32;
+
+namespace WeldeNix
+{
+    class gRegeditOption
+    {
+        /// <summary>
+        /// Any failure, such as a missing key or value, is swallowed and gives back an empty
+        /// string.
+        /// </summary>
+        public static string ReadRegistInfo(string lpName)
+        {
+            string mis = "";                                    //函数的返回字符串
+            try
+            {
+                RegistryKey mKey = Registry.CurrentUser;
+                RegistryKey mSoft = mKey.OpenSubKey("Software\\Microsoft\\Windows\\WeldeNix", true);
+                mis = mSoft.GetValue(lpName).ToString();        //得到注冊表lpName值             
+            }
+            catch
+            {
+
+            }
+            return mis;                                         //返回注冊表的值
+        }
+
+        public static void WriteRegistInfo(string lpName, string lpKey)
+        {
+            try
+            {
+                RegistryKey mKey = Registry.CurrentUser;
+                // CreateSubKey makes sure the key exists before OpenSubKey, which would otherwise
+                // return null.
+                mKey.CreateSubKey("Software\\Microsoft\\Windows\\WeldeNix");
+                RegistryKey mSoft = mKey.OpenSubKey("Software\\Microsoft\\Windows\\WeldeNix", true);
+                // Errors are silently ignored, so a failed write leaves the old value in place.
+                mSoft.SetValue(lpName, lpKey);  
+            }
+            catch
+            {
+
+            }
+        }
+
+        //刪除注冊表中的一個值
+        public static void DeleteRegistValue(string lpName)
+        {
+            try
+            {
+                RegistryKey mKey = Registry.CurrentUser;
+                RegistryKey mSoft = mKey.OpenSubKey("Software\\Microsoft\\Windows\\WeldeNix", true);
+                // DeleteValue throws when the name is missing. That is caught, so the call then
+                // does nothing.
+                mSoft.DeleteValue(lpName);                      //刪除注冊表中的lpName值
+            }
+            catch
+            {
+
+            }
+        }
+
+        /// <summary>
+        /// ReadRegistInfo already returns "" on failure, so this catch is only a second guard.
+        /// </summary>
+        public static string GetConfigInof(string lpName)
+        {
+            try
+            {
+                string strTemp = ReadRegistInfo(lpName);
+                return strTemp;
+            }
+            catch
+            {
+                return "";
+            }
+        }
+    }
+}
