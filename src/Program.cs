@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using R4ND_VS2005_Class.SQLServerDAL;  
 
 
 namespace WeldeNix

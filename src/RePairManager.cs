@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using R4ND_VS2005_Class;
 using System.Data;
 
 namespace WeldeNix

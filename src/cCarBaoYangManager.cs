@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using R4ND;
 namespace WeldeNix
 {
     class cCarBaoYangManager

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.Data;
-using R4ND_VS2005_Class;
 
 namespace WeldeNix
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using R4ND;
 using System.Collections;
 
 namespace WeldeNix
@@ -204,6 +203,12 @@ namespace WeldeNix
             mcOrderInfoSQL = " SELECT ID,姓名,性别,证件,证件号码,是否验证 FROM  客户档案 WHERE 1=1"
                 + " AND ID=" + id;
             return dControl.gGetDataSetDataTable(mcOrderInfoSQL);
+        }
+        //客户身份验证
+        static public bool setClientChecked(int id)
+        {
+            gDataBaseOption dControl = new gDataBaseOption();
+            return dControl.gDataTableOption("UPDATE 客户档案 SET 是否验证='已验证' WHERE ID=?", id);
         }
         //取得客户出租情况
         static public System.Data.DataTable getRentInfobyClient(int id)

@@ -1,7 +1,5 @@
 using System;
 
-using JyClassLibrary;
-using JyDataLib;
 using System.Data;
 using System.Data.OleDb;
 

@@ -22,6 +22,15 @@ namespace WeldeNix
 		}
 
 		/// <summary>
+		/// 用户权限:the user's rows of tbl_UserLimit, which gFormOption.userCheck*Limit read
+		/// </summary>
+		public static DataTable dUserLimitTable(int iUserID)
+		{
+			gDataBaseOption g_DataBase = new gDataBaseOption();
+			return g_DataBase.gGetDataSetDataTable("SELECT cModelTag,cUseFlag,cAddFlag,cEditFlag,cDelFlag FROM tbl_UserLimit WHERE uID=?", iUserID);
+		}
+
+		/// <summary>
 		/// 验证是否有用户被停用
 		/// </summary>
 		/// <returns></returns>

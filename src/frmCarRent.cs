@@ -125,8 +125,8 @@ namespace WeldeNix
                 }else {
                     frmCarAndClient.cCliType = true;
                 }
-                frmCarAndClient frmCarAndClient = new frmCarAndClient();
-                frmCarAndClient.ShowDialog();
+                frmCarAndClient frmcarclient = new frmCarAndClient();
+                frmcarclient.ShowDialog();
                 // cCliID is read right after the dialog closes, so whatever value that static
                 // holds at this point decides which client is shown.
                 DataTable tmpCliTable = cCarRentManager.getClient(cCliID);
@@ -165,8 +165,8 @@ namespace WeldeNix
                 frmCarAndClient.cCliType = true;
             }
 
-            frmCarAndClient frmCarAndClient = new frmCarAndClient();
-            frmCarAndClient.ShowDialog();
+            frmCarAndClient frmcarclient = new frmCarAndClient();
+            frmcarclient.ShowDialog();
             DataTable tmpCliTable = cCarRentManager.getClient(cCliID);
             if (tmpCliTable.Rows.Count > 0)
             {
@@ -223,8 +223,8 @@ namespace WeldeNix
                 else
                 {
                     frmGetCarInfo.cCarCode = convalue;
-                    frmGetCarInfo frmGetCarInfo = new frmGetCarInfo();
-                    frmGetCarInfo.ShowDialog();
+                    frmGetCarInfo frmgetcar = new frmGetCarInfo();
+                    frmgetcar.ShowDialog();
 
                     addTable = cCarRentManager.getCar(cCarID);
 
@@ -1326,8 +1326,8 @@ namespace WeldeNix
             if (cCliID != 0)
             {
                 frmClient.cCliID = cCliID;
-                frmClient frmClient = new frmClient();
-                frmClient.ShowDialog();
+                frmClient frmclient = new frmClient();
+                frmclient.ShowDialog();
             }
             else
             {

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using WeldeNix.Class;
-using CarManager;
 
 namespace WeldeNix
 {
@@ -19,7 +17,7 @@ namespace WeldeNix
         public static DataTable getZuInfo(string code)
         {
             string strsql = "";
-            WeldeNix.Class.gDataBaseOption gdata = new WeldeNix.Class.gDataBaseOption();
+            gDataBaseOption gdata = new gDataBaseOption();
             strsql = " SELECT A.ID,A.合同号,B.姓名,B.是否会员,A.车辆编号,A.车牌号,A.租车时间,A.还车时间,A.实际还车时间,A.租赁模式,A.押金,A.状态  FROM 车辆出租 ";
             strsql += " A,客户档案 B WHERE A.客户编号=B.ID ";
             if (cCheckLogin.userTableList.Rows[0]["userCode"].ToString() != gSystemInfo.gSystemAdminUser && cCheckLogin.userTableList.Rows[0]["userAllow"].ToString() != "1")
@@ -77,12 +75,12 @@ namespace WeldeNix
                     string zuMode = rsMain.Rows[i]["租赁模式"].ToString();
                     dgvStockList.Rows[index].Cells["押金"].Value = rsMain.Rows[i]["押金"].ToString();
                     dgvStockList.Rows[index].Cells["状态"].Value = rsMain.Rows[i]["状态"].ToString();
-                    DataTable rsCar = CarPartManager.cCarPartManager.getAllCar(cCarID);//根据车辆编号查租赁汽车信息
+                    DataTable rsCar = cCarPartManager.getAllCar(cCarID);//根据车辆编号查租赁汽车信息
                     if (rsCar.Rows.Count > 0)
                     {
                         if (zuzt == "还车")
                         {
-                            DataTable rsReturn = CarPartManager.cCarPartManager.getReturnInfo(zuID);
+                            DataTable rsReturn = cCarPartManager.getReturnInfo(zuID);
                             if (rsReturn.Rows.Count > 0)
                             {
                                 //异常还车直接取表中费用细则值
@@ -169,7 +167,7 @@ namespace WeldeNix
                         }
                     }
                     dgvStockList.Rows[index].Cells["总应收"].Value = Convert.ToString(Convert.ToSingle(dgvStockList.Rows[index].Cells["租金总计"].Value) - Convert.ToSingle(dgvStockList.Rows[index].Cells["报停减免"].Value) + Convert.ToSingle(dgvStockList.Rows[index].Cells["罚金总计"].Value) + Convert.ToSingle(dgvStockList.Rows[index].Cells["车损金额"].Value) + Convert.ToSingle(dgvStockList.Rows[index].Cells["违章金额"].Value) - Convert.ToSingle(dgvStockList.Rows[index].Cells["折扣金额"].Value) + Convert.ToSingle(dgvStockList.Rows[index].Cells["事故金额"].Value));
-                    DataTable rsIncome = CarPartManager.cCarPartManager.getPartInfo(zuID);
+                    DataTable rsIncome = cCarPartManager.getPartInfo(zuID);
                     if (rsIncome.Rows.Count > 0)
                     {
                         dgvStockList.Rows[index].Cells["累计实收"].Value = Convert.ToInt32(rsIncome.Rows[0]["实收金额"]).ToString();

@@ -25,6 +25,7 @@ namespace WeldeNix
             this.label2 = new System.Windows.Forms.Label();
             this.groupB = new System.Windows.Forms.GroupBox();
             this.gridPrint = new FlexCell.Grid();
+            this.btn_Print = new System.Windows.Forms.Button();
             this.dataCarList = new System.Windows.Forms.DataGridView();
             this.groupC = new System.Windows.Forms.GroupBox();
             this.txt_Accident = new System.Windows.Forms.TextBox();
@@ -577,6 +578,16 @@ namespace WeldeNix
             this.btn_Check.UseVisualStyleBackColor = true;
             this.btn_Check.Click += new System.EventHandler(this.btn_Check_Click);
             // 
+            // btn_Print
+            // 
+            this.btn_Print.Location = new System.Drawing.Point(546, 332);
+            this.btn_Print.Name = "btn_Print";
+            this.btn_Print.Size = new System.Drawing.Size(75, 23);
+            this.btn_Print.TabIndex = 78;
+            this.btn_Print.Text = "打印";
+            this.btn_Print.UseVisualStyleBackColor = true;
+            this.btn_Print.Click += new System.EventHandler(this.btn_Print_Click);
+            // 
             // btn_Close
             // 
             this.btn_Close.Location = new System.Drawing.Point(627, 332);
@@ -776,6 +787,7 @@ namespace WeldeNix
             this.Controls.Add(this.label24);
             this.Controls.Add(this.txt_State);
             this.Controls.Add(this.groupI);
+            this.Controls.Add(this.btn_Print);
             this.Controls.Add(this.btn_Close);
             this.Controls.Add(this.btn_Check);
             this.Controls.Add(this.groupC);
@@ -846,6 +858,7 @@ namespace WeldeNix
         private System.Windows.Forms.Label label12;
         private System.Windows.Forms.DataGridView dataCarList;
         private FlexCell.Grid gridPrint;
+        private System.Windows.Forms.Button btn_Print;
         private System.Windows.Forms.TextBox txt_stopMoney;
         private System.Windows.Forms.Label label18;
         private System.Windows.Forms.TextBox txt_freeMoney;

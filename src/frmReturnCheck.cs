@@ -443,12 +443,47 @@ namespace WeldeNix
         /// </summary>
         private void btn_Print_Click(object sender, EventArgs e)
         {
+            if (!gFormOption.userCheckAddLimit(this.Tag.ToString()))
+            {
+                return;
+            }
+            if (zuID == 0)
+            {
+                gFormOption.userMessageBox("请先查询要结算的合同!", "INFO");
+                return;
+            }
+            try
+            {
+                string path = Application.StartupPath + "\\";
+                gridPrint.OpenFile(path + "AddFiles\\" + gSystemInfo.strPrintReturnCheck);
+                setGridPrint();
+                gridPrint.PrintPreview();
+            }
+            catch
+            {
+                gFormOption.userMessageBox("打印出错，请检查后重试!", "INFO_WARNING");
+            }
         }
         #endregion
 
         #region 打印有关
         private void setGridPrint()
         {
+            // The statement totals the settlement as 分期结算 does: rent - stops + fines + accidents
+            // + damage + violations - discount.
+            float allMoney = Convert.ToSingle(txt_rentSum.Text) - Convert.ToSingle(txt_stopMoney.Text)
+                + Convert.ToSingle(txt_faSum.Text) + Convert.ToSingle(txt_Accident.Text)
+                + Convert.ToSingle(txt_lossMoney.Text) + Convert.ToSingle(txt_badPay.Text)
+                - Convert.ToSingle(txt_freeMoney.Text);
+            this.gridPrint.Cell(2, 1).Text = DateTime.Now.Year.ToString();
+            this.gridPrint.Cell(2, 3).Text = DateTime.Now.Month.ToString();
+            this.gridPrint.Cell(2, 5).Text = DateTime.Now.Day.ToString();
+            this.gridPrint.Cell(2, 9).Text = cConCode;
+            this.gridPrint.Cell(3, 3).Text = this.txt_name.Text;
+            this.gridPrint.Cell(4, 3).Text = "还车结算";
+            this.gridPrint.Cell(5, 3).Text = gMoneyChineseWord.GetUpperMoney(Math.Abs(allMoney));
+            this.gridPrint.Cell(6, 9).Text = allMoney + "元";
+            this.gridPrint.Cell(8, 9).Text = cCheckLogin.userTableList.Rows[0]["userName"].ToString();
         }
         #endregion
 

@@ -10,6 +10,13 @@ namespace WeldeNix
     /// </summary>
     public  class gDataBaseOption
     {
+        /// <summary>
+        /// Statement separator of the batches that gRunSQLTransaction and
+        /// gRunSQLTransactionRetrunMaxID split on.
+        /// </summary>
+        public const string gArrSplit_Char = gSystemInfo.gArrSplit;
+        public const string gStrSplitSQLToGoBeyond = gSystemInfo.gArrSplit;
+
         private OleDbConnection Conn = null;
         public gDataBaseOption()
         {
@@ -106,6 +113,61 @@ namespace WeldeNix
                 Conn.Close();
             }
 
+        }
+
+        /// <summary>
+        /// 查詢記錄Return DataSetDataTable, lpValues filling the ? placeholders of lpSQL in order
+        /// </summary>
+        public DataTable gGetDataSetDataTable(string lpSQL, params object[] lpValues)
+        {
+            DataTable dTbReturn = new DataTable();
+            try
+            {
+                OleDbCommand Cmd = gParameterCommand(lpSQL, lpValues);
+                Conn.Open();
+                new OleDbDataAdapter(Cmd).Fill(dTbReturn);
+                return dTbReturn;
+            }
+            catch
+            {
+                return null;
+            }
+            finally
+            {
+                Conn.Close();
+            }
+        }
+
+        /// <summary>
+        /// 更新記錄Return TrueFalse, lpValues filling the ? placeholders of lpSQL in order
+        /// </summary>
+        public bool gDataTableOption(string lpSQL, params object[] lpValues)
+        {
+            try
+            {
+                OleDbCommand Cmd = gParameterCommand(lpSQL, lpValues);
+                Conn.Open();
+                Cmd.ExecuteNonQuery();
+                return true;
+            }
+            catch
+            {
+                return false;
+            }
+            finally
+            {
+                Conn.Close();
+            }
+        }
+
+        private OleDbCommand gParameterCommand(string lpSQL, object[] lpValues)
+        {
+            OleDbCommand Cmd = new OleDbCommand(lpSQL, Conn);
+            for (int i = 0; i < lpValues.Length; i++)
+            {
+                Cmd.Parameters.AddWithValue("p" + i, lpValues[i]);
+            }
+            return Cmd;
         }
 
         /// <summary>

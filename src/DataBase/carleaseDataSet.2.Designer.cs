@@ -962,8 +962,6 @@ namespace WeldeNix.DataBase {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class 车辆预租Row : global::System.Data.DataRow {
             
-            private 车辆预租DataTable table车辆预租;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal 车辆预租Row(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {

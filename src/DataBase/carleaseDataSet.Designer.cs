@@ -7,6 +7,14 @@ namespace WeldeNix.DataBase {
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class 车辆保养Row : global::System.Data.DataRow {
+            
+            private 车辆保养DataTable table车辆保养;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal 车辆保养Row(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.table车辆保养 = ((车辆保养DataTable)(this.Table));
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string 车牌号 {

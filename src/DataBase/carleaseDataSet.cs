@@ -860,7 +860,6 @@ namespace WeldeNix.DataBase {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class 车辆预租Row : global::System.Data.DataRow {
 
             /// <summary>

@@ -1,0 +1,214 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace WeldeNix.Tests
+{
+    /// <summary>The database: reloads the seed and reads what the program left in it.</summary>
+    internal static class Db
+    {
+        /// <summary>Runs db/start --reset, which starts the database if needed and reloads schema and seed.</summary>
+        public static void Reset()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(dir, "db", "start")))
+            {
+                dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
+            }
+            ProcessStartInfo start = new ProcessStartInfo("sh", "\"" + Path.Combine(dir, "db", "start") + "\" --reset");
+            start.UseShellExecute = false;
+            start.RedirectStandardError = true;
+            using (Process process = Process.Start(start))
+            {
+                string error = process.StandardError.ReadToEnd();
+                process.WaitForExit();
+                Assert.True(process.ExitCode == 0, "db/start --reset failed: " + error);
+            }
+        }
+
+        public static DataTable Query(string sql)
+        {
+            DataTable table = new gDataBaseOption().gGetDataSetDataTable(sql);
+            Assert.True(table != null, sql);
+            return table;
+        }
+
+        public static string Value(string sql)
+        {
+            DataTable table = Query(sql);
+            return table.Rows.Count == 0 ? null : table.Rows[0][0].ToString();
+        }
+
+        public static void Exec(string sql)
+        {
+            Assert.True(new gDataBaseOption().gDataTableOption(sql), sql);
+        }
+    }
+
+    /// <summary>
+    /// The forms live on one STA thread; Ui.Run runs a test's steps there and hands back what
+    /// they threw.
+    /// </summary>
+    internal static class Ui
+    {
+        private static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
+
+        static Ui()
+        {
+            Thread thread = new Thread(() =>
+            {
+                foreach (Action action in work.GetConsumingEnumerable())
+                {
+                    action();
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+        }
+
+        public static void Run(Action action)
+        {
+            Exception error = null;
+            ManualResetEventSlim done = new ManualResetEventSlim();
+            work.Add(() =>
+            {
+                try
+                {
+                    action();
+                }
+                catch (Exception e)
+                {
+                    error = e;
+                }
+                finally
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        form.Dispose();
+                    }
+                    done.Set();
+                }
+            });
+            Assert.True(done.Wait(TimeSpan.FromMinutes(3)), "the UI steps did not finish");
+            if (error != null)
+            {
+                ExceptionDispatchInfo.Capture(error).Throw();
+            }
+        }
+
+        /// <summary>A private control or field of a form, by its name in the designer.</summary>
+        public static T Get<T>(object owner, string name)
+        {
+            FieldInfo field = owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            Assert.True(field != null, owner.GetType().Name + " has no " + name);
+            return (T)field.GetValue(owner);
+        }
+
+        public static void Click(Form form, string button)
+        {
+            Get<Button>(form, button).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>Shows the form (its Load and Shown run) and lets it paint.</summary>
+        public static T Show<T>(T form) where T : Form
+        {
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>Logs in through the login window and returns the main window it opens.</summary>
+        public static frmMain Login(string code, string password)
+        {
+            frmLogin login = Show(new frmLogin());
+            Get<TextBox>(login, "txtUserCode").Text = code;
+            Get<TextBox>(login, "txtUserPass").Text = password;
+            Click(login, "btn_Ok");
+            return Application.OpenForms.OfType<frmMain>().Single();
+        }
+
+        /// <summary>Clicks a menu item of the main window and returns the screen it opened.</summary>
+        public static T Open<T>(frmMain main, string menuItem) where T : Form
+        {
+            List<Form> before = Application.OpenForms.Cast<Form>().ToList();
+            Get<ToolStripMenuItem>(main, menuItem).PerformClick();
+            Application.DoEvents();
+            return Application.OpenForms.OfType<T>().Single(f => !before.Contains(f));
+        }
+    }
+
+    /// <summary>
+    /// Answers the modal windows the program opens while a test runs: message boxes are
+    /// recorded and answered with Answer, other dialogs are handed to the handler registered for
+    /// their type.
+    /// </summary>
+    internal sealed class Dialogs : IDisposable
+    {
+        public readonly List<string> Messages = new List<string>();
+        public DialogResult Answer = DialogResult.Yes;
+        private readonly Dictionary<Type, Action<Form>> handlers = new Dictionary<Type, Action<Form>>();
+        private readonly HashSet<Form> seen = new HashSet<Form>();
+        private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+
+        public Dialogs()
+        {
+            timer.Interval = 50;
+            timer.Tick += Tick;
+            timer.Start();
+        }
+
+        public void On<T>(Action<T> handler) where T : Form
+        {
+            handlers[typeof(T)] = form => handler((T)form);
+        }
+
+        public string Last
+        {
+            get { return Messages.Count == 0 ? null : Messages[Messages.Count - 1]; }
+        }
+
+        private void Tick(object sender, EventArgs e)
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (!form.Modal || !form.Visible || seen.Contains(form))
+                {
+                    continue;
+                }
+                seen.Add(form);
+                FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                if (text != null)
+                {
+                    Messages.Add((string)text.GetValue(form));
+                    form.DialogResult = Answer;
+                }
+                else if (handlers.ContainsKey(form.GetType()))
+                {
+                    handlers[form.GetType()](form);
+                }
+                else
+                {
+                    form.Close();
+                }
+            }
+        }
+
+        public void Dispose()
+        {
+            timer.Dispose();
+        }
+    }
+}
