@@ -71,11 +71,11 @@ namespace WeldeNix
             this.dataGridView1.BackgroundColor = System.Drawing.Color.White;
             this.dataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.下次验车日期,
             this.carID,
             this.车牌号,
             this.上次验车日期,
-            this.本次验车日期,
-            this.下次验车日期});
+            this.本次验车日期});
             this.dataGridView1.Location = new System.Drawing.Point(6, 17);
             this.dataGridView1.MultiSelect = false;
             this.dataGridView1.Name = "dataGridView1";

@@ -92,9 +92,8 @@ namespace WeldeNix
         {
             string sqlStr = "";
             gDataBaseOption gData = new gDataBaseOption();
-            // The bool is concatenated as its .NET text, True or False, so the database must
-            // accept that literal for 是否会员.
-            sqlStr = " SELECT ID,姓名,性别,证件,证件号码,联系电话 FROM  客户档案 WHERE 1=1 AND 是否会员=" + isAcc + "";
+            // isAcc true searches members (anything other than 普通客户); false ordinary clients.
+            sqlStr = " SELECT ID,姓名,性别,证件,证件号码,联系电话 FROM  客户档案 WHERE 1=1 AND " + (isAcc ? "是否会员<>'普通客户'" : "是否会员='普通客户'");
             // One search text is matched against either the name or the ID-card number; an empty
             // text matches every client of that member type.
             sqlStr += " And (姓名 LIKE '%" + gSystemInfo.gSqlText(name) + "%' OR 证件号码 LIKE '%" + gSystemInfo.gSqlText(name) + "%')";
@@ -109,7 +108,7 @@ namespace WeldeNix
         {
             string sqlStr = "";
             gDataBaseOption gData = new gDataBaseOption();
-            sqlStr = " SELECT ID,姓名,性别,证件,证件号码,联系电话 FROM  客户档案 WHERE 1=1 AND 是否会员=" + isAcc + "";
+            sqlStr = " SELECT ID,姓名,性别,证件,证件号码,联系电话 FROM  客户档案 WHERE 1=1 AND " + (isAcc ? "是否会员<>'普通客户'" : "是否会员='普通客户'");
             // Unlike getCliInfo, both the name and the card filters must match here.
             sqlStr += " And (姓名 LIKE '%" + gSystemInfo.gSqlText(name) + "%' AND 证件号码 LIKE '%" + gSystemInfo.gSqlText(card) + "%')";
             return gData.gGetDataSetDataTable(sqlStr);

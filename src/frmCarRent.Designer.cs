@@ -268,7 +268,6 @@ namespace WeldeNix
             this.当前里程.DataPropertyName = "里程";
             this.当前里程.HeaderText = "当前里程";
             this.当前里程.Name = "当前里程";
-            this.当前里程.ReadOnly = true;
             this.当前里程.Width = 80;
             // 
             // 日限里程

@@ -1306,14 +1306,14 @@ namespace WeldeNix
         private void com_UserPart_SelectedValueChanged(object sender, EventArgs e)
         {
             // The branch name in column 1 is matched to its id in column 0. If names repeat, the
-            // last match wins.
+            // last match wins; the blank "no store" row has no id and gives 0.
             if (dtGroupTable.Rows.Count > 0)
             {
                 for (int i = 0; i < dtGroupTable.Rows.Count; i++)
                 {
                     if (com_UserPart.Text == dtGroupTable.Rows[i][1].ToString())
                     {
-                        GroupID = Convert.ToInt32(dtGroupTable.Rows[i][0].ToString());
+                        int.TryParse(dtGroupTable.Rows[i][0].ToString(), out GroupID);
                     }
                 }
             }

@@ -367,15 +367,30 @@ namespace FlexCell
             return true;
         }
 
-        /// <summary>Shows the cells below the header row as a page in a print preview window.</summary>
+        /// <summary>
+        /// Shows the first page of the cells below the header row, as the printer would lay it
+        /// out on an A4 sheet, in a print preview window.
+        /// </summary>
         public void PrintPreview()
         {
-            using (PrintDocument document = CreateDocument())
-            using (PrintPreviewDialog preview = new PrintPreviewDialog())
+            using (Bitmap page = new Bitmap(794, 1123))
+            using (Form preview = new Form())
             {
-                preview.Document = document;
-                preview.Width = 800;
-                preview.Height = 600;
+                using (Graphics g = Graphics.FromImage(page))
+                {
+                    g.Clear(Color.White);
+                    printRow = 1;
+                    DrawPage(g, new Rectangle(60, 60, 674, 1003));
+                }
+                PictureBox sheet = new PictureBox();
+                sheet.Image = page;
+                sheet.SizeMode = PictureBoxSizeMode.AutoSize;
+                preview.Text = "打印预览";
+                preview.AutoScroll = true;
+                preview.BackColor = SystemColors.AppWorkspace;
+                preview.ClientSize = new Size(830, 700);
+                preview.StartPosition = FormStartPosition.CenterScreen;
+                preview.Controls.Add(sheet);
                 preview.ShowDialog();
             }
         }
@@ -629,12 +644,17 @@ namespace FlexCell
 
         private void Document_PrintPage(object sender, PrintPageEventArgs e)
         {
-            Graphics g = e.Graphics;
+            e.HasMorePages = DrawPage(e.Graphics, e.MarginBounds);
+        }
+
+        /// <summary>Draws the rows from printRow on that fit the page; true while rows remain.</summary>
+        private bool DrawPage(Graphics g, Rectangle margins)
+        {
             int rowHeight = DefaultFont.Height + 8;
-            int y = e.MarginBounds.Top;
-            while (printRow < Rows && y + rowHeight <= e.MarginBounds.Bottom)
+            int y = margins.Top;
+            while (printRow < Rows && y + rowHeight <= margins.Bottom)
             {
-                int x = e.MarginBounds.Left;
+                int x = margins.Left;
                 for (int c = 1; c < Cols; c++)
                 {
                     if (!columns[c].visible)
@@ -662,7 +682,7 @@ namespace FlexCell
                 y += rowHeight;
                 printRow++;
             }
-            e.HasMorePages = printRow < Rows;
+            return printRow < Rows;
         }
     }
 }

@@ -66,6 +66,14 @@ namespace WeldeNix.Tests
 
         static Ui()
         {
+            // The program prints from the templates in AddFiles beside its executable, which in a
+            // test run is the test host.
+            string templates = Path.Combine(Application.StartupPath, "AddFiles");
+            Directory.CreateDirectory(templates);
+            foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AddFiles")))
+            {
+                File.Copy(file, Path.Combine(templates, Path.GetFileName(file)), true);
+            }
             Thread thread = new Thread(() =>
             {
                 foreach (Action action in work.GetConsumingEnumerable())
@@ -120,6 +128,39 @@ namespace WeldeNix.Tests
         {
             Get<Button>(form, button).PerformClick();
             Application.DoEvents();
+        }
+
+        /// <summary>Chooses the item of a combo box that shows text.</summary>
+        public static void Choose(ComboBox box, string text)
+        {
+            for (int i = 0; i < box.Items.Count; i++)
+            {
+                if (box.GetItemText(box.Items[i]) == text)
+                {
+                    box.SelectedIndex = i;
+                    Application.DoEvents();
+                    return;
+                }
+            }
+            Assert.True(false, box.Name + " has no item " + text);
+        }
+
+        /// <summary>Clicks a cell of a grid: it becomes the current cell and CellClick is raised.</summary>
+        public static void ClickCell(DataGridView grid, int row, string column)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[column];
+            MethodInfo click = typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            click.Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns[column].Index, row) });
+            Application.DoEvents();
+        }
+
+        /// <summary>In a picker dialog, selects the row whose column holds value and clicks 确定.</summary>
+        public static void Pick(Form dialog, string column, string value)
+        {
+            DataGridView grid = Get<DataGridView>(dialog, "dgvList");
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[column].Value) == value);
+            grid.CurrentCell = row.Cells[column];
+            Click(dialog, "btn_Ok");
         }
 
         /// <summary>Shows the form (its Load and Shown run) and lets it paint.</summary>
@@ -197,7 +238,10 @@ namespace WeldeNix.Tests
                 }
                 else if (handlers.ContainsKey(form.GetType()))
                 {
-                    handlers[form.GetType()](form);
+                    // The handler runs after this tick, so that the windows it opens are answered
+                    // by later ticks.
+                    Action<Form> handler = handlers[form.GetType()];
+                    form.BeginInvoke((Action)(() => handler(form)));
                 }
                 else
                 {
