@@ -351,21 +351,20 @@ namespace WeldeNix
             DataTable LimitTable = cModelLimit.dReturnLimitTable(strModelKey);
             GridUser.AutoRedraw = false;
             // Setting Rows to 1 first clears the old rows before the grid is sized to the new
-            // table.
+            // table, one grid row per user below the header row.
             GridUser.Rows = 1;
-            GridUser.Rows = LimitTable.Rows.Count;
-            // Grid row 0 is the header, so both the grid rows and the table rows are read from
-            // index 1.
-            for (int i = 1; i <= LimitTable.Rows.Count - 1; i++)
+            GridUser.Rows = LimitTable.Rows.Count + 1;
+            // Grid row 0 is the header, so grid row i shows table row i - 1.
+            for (int i = 1; i <= LimitTable.Rows.Count; i++)
             {
                 // Every loaded user starts ticked, so a save covers all of them unless some are
                 // unticked.
                 GridUser.Cell(i, 1).Text = "1";
-                GridUser.Cell(i, 2).Text = LimitTable.Rows[i]["userCode"].ToString();
-                GridUser.Cell(i, 3).Text = LimitTable.Rows[i]["userName"].ToString();
+                GridUser.Cell(i, 2).Text = LimitTable.Rows[i - 1]["userCode"].ToString();
+                GridUser.Cell(i, 3).Text = LimitTable.Rows[i - 1]["userName"].ToString();
                 // A stored flag of "0" means the right is granted, so it shows as a ticked box
                 // "1". Any other value shows as unticked.
-                if (LimitTable.Rows[i]["cUseFlag"].ToString() == "0")
+                if (LimitTable.Rows[i - 1]["cUseFlag"].ToString() == "0")
                 {
                     GridUser.Cell(i, 4).Text = "1";
                 }
@@ -373,7 +372,7 @@ namespace WeldeNix
                 {
                     GridUser.Cell(i, 4).Text = "0";
                 }
-                if (LimitTable.Rows[i]["cAddFlag"].ToString() == "0")
+                if (LimitTable.Rows[i - 1]["cAddFlag"].ToString() == "0")
                 {
                     GridUser.Cell(i, 5).Text = "1";
                 }
@@ -381,7 +380,7 @@ namespace WeldeNix
                 {
                     GridUser.Cell(i, 5).Text = "0";
                 }
-                if (LimitTable.Rows[i]["cEditFlag"].ToString() == "0")
+                if (LimitTable.Rows[i - 1]["cEditFlag"].ToString() == "0")
                 {
                     GridUser.Cell(i, 6).Text = "1";
                 }
@@ -389,7 +388,7 @@ namespace WeldeNix
                 {
                     GridUser.Cell(i, 6).Text = "0";
                 }
-                if (LimitTable.Rows[i]["cDelFlag"].ToString() == "0")
+                if (LimitTable.Rows[i - 1]["cDelFlag"].ToString() == "0")
                 {
                     GridUser.Cell(i, 7).Text = "1";
                 }
@@ -397,7 +396,7 @@ namespace WeldeNix
                 {
                     GridUser.Cell(i, 7).Text = "0";
                 }
-                GridUser.Cell(i, 8).Text = LimitTable.Rows[i]["uID"].ToString();
+                GridUser.Cell(i, 8).Text = LimitTable.Rows[i - 1]["uID"].ToString();
             }
             GridUser.AutoRedraw = true;
             GridUser.Refresh();

@@ -154,6 +154,33 @@ namespace WeldeNix.Tests
             Application.DoEvents();
         }
 
+        /// <summary>
+        /// Clicks cell (row, col) of a FlexCell grid; for a text cell, types text into the editor
+        /// that opens and clicks the header row, which ends the edit.
+        /// </summary>
+        public static void EditCell(FlexCell.Grid grid, int row, int col, string text)
+        {
+            ClickGrid(grid, row, col);
+            if (text != null)
+            {
+                grid.Controls.OfType<TextBox>().Single().Text = text;
+                ClickGrid(grid, 0, col);
+            }
+        }
+
+        private static void ClickGrid(FlexCell.Grid grid, int row, int col)
+        {
+            int x = grid.AutoScrollPosition.X + grid.Column(col).Width / 2;
+            for (int c = 0; c < col; c++)
+            {
+                x += grid.Column(c).Visible ? grid.Column(c).Width : 0;
+            }
+            int rowHeight = grid.Font.Height + 8;
+            MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, x, grid.AutoScrollPosition.Y + row * rowHeight + rowHeight / 2, 0);
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { click });
+            Application.DoEvents();
+        }
+
         /// <summary>In a picker dialog, selects the row whose column holds value and clicks 确定.</summary>
         public static void Pick(Form dialog, string column, string value)
         {
