@@ -38,7 +38,8 @@ namespace WeldeNix
             {
                 string[] sNums = sNum.Split('.');
 
-                sy = UpperMoney(sNums[0], sUppers, sNumUnits);
+                // The yuan part takes no 整 when jiao and fen follow.
+                sy = UpperMoney(sNums[0], sUppers, sNumUnits).TrimEnd('整');
                 sx = UpperMoney(sNums[1], sUppers, sMoneyUnits, true);
             }
             return sy + sx;

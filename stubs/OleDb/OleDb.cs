@@ -184,10 +184,14 @@ namespace System.Data.OleDb
 
     /// <summary>
     /// Rewrites the Jet SQL forms that MariaDB does not read: #date# literals, SELECT TOP n,
-    /// [bracketed] names, IIF( and string joining with + around a quoted literal.
+    /// [bracketed] names, IIF(, string joining with + around a quoted literal, and names that
+    /// MariaDB reserves as keywords.
     /// </summary>
     public static class JetSql
     {
+        // Words that Jet reads as names and MariaDB as keywords.
+        private static readonly System.Collections.Generic.HashSet<string> ReservedNames = new System.Collections.Generic.HashSet<string> { "CHANGE" };
+
         private static readonly Regex TopClause = new Regex(@"^(\s*SELECT\s+)TOP\s+(\d+)\s+", RegexOptions.IgnoreCase);
 
         public static string Translate(string sql)
@@ -220,11 +224,29 @@ namespace System.Data.OleDb
                     sb.Append('`').Append(sql, i + 1, end - i - 1).Append('`');
                     i = end + 1;
                 }
-                else if ((c == 'I' || c == 'i') && string.Compare(sql, i, "IIF(", 0, 4, StringComparison.OrdinalIgnoreCase) == 0
-                    && (i == 0 || !IsNameChar(sql[i - 1])))
+                else if ((char.IsLetter(c) || c == '_') && (i == 0 || !IsNameChar(sql[i - 1])))
                 {
-                    sb.Append("IF(");
-                    i += 4;
+                    int end = i;
+                    while (end < sql.Length && IsNameChar(sql[end]) && sql[end] != '.')
+                    {
+                        end++;
+                    }
+                    string word = sql.Substring(i, end - i);
+                    bool call = end < sql.Length && sql[end] == '(';
+                    if (call && word.Equals("IIF", StringComparison.OrdinalIgnoreCase))
+                    {
+                        sb.Append("IF");
+                    }
+                    else if (!call && ReservedNames.Contains(word.ToUpperInvariant()))
+                    {
+                        // A name that MariaDB reserves as a keyword, such as the alias Change.
+                        sb.Append('`').Append(word).Append('`');
+                    }
+                    else
+                    {
+                        sb.Append(word);
+                    }
+                    i = end;
                 }
                 else
                 {

@@ -80,6 +80,7 @@ namespace WeldeNix.Tests
             Assert.Equal("待租", Db.Value("SELECT 状态 FROM 车辆档案 WHERE 车辆编号=1"));
             Assert.Equal("出租", Db.Value("SELECT 状态 FROM 车辆档案 WHERE 车辆编号=2"));
             Assert.Equal(id + "|京A10001|京A10002|空调故障", Db.Value("SELECT CONCAT(rID,'|',oldID,'|',newID,'|',changeReson) FROM tbl_ChangeCar"));
+            Assert.Equal("京A10002", cFindListManager.CarChangeDetailed("").Rows[0]["现车牌号"]);
         }
 
         [Fact]
