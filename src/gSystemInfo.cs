@@ -62,7 +62,8 @@ namespace WeldeNix
                     if (DialogResult.Yes == gFormOption.userMessageBox("是否确认导出所有数据到Excel?"))
                     {
                         FlexCell.Grid grdMain = new FlexCell.Grid();
-                        grdMain.DataSource = dgvStockList.DataSource;
+                        // A list filled row by row has no DataSource; the grid then reads its cells.
+                        grdMain.DataSource = dgvStockList.DataSource ?? dgvStockList;
                         SaveFileDialog sfdMain = new SaveFileDialog();
                         sfdMain.Filter = "Excel文件(*.xls)|*.xls";
                         sfdMain.FilterIndex = 1;

@@ -240,7 +240,12 @@ namespace WeldeNix.Tests
 
         public void On<T>(Action<T> handler) where T : Form
         {
-            handlers[typeof(T)] = form => handler((T)form);
+            On(typeof(T), form => handler((T)form));
+        }
+
+        public void On(Type type, Action<Form> handler)
+        {
+            handlers[type] = handler;
         }
 
         public string Last
