@@ -57,7 +57,7 @@ namespace WeldeNix
             this.mnuReturnCheck});
             this.mnuRent.Name = "mnuRent";
             this.mnuRent.Tag = "M01";
-            this.mnuRent.Text = "租赁业务(&R)";
+            this.mnuRent.Text = "租赁业务";
             // 
             // mnuCarPrerent
             // 
@@ -100,7 +100,7 @@ namespace WeldeNix
             this.mnuCarCheck});
             this.mnuCar.Name = "mnuCar";
             this.mnuCar.Tag = "M02";
-            this.mnuCar.Text = "车辆管理(&C)";
+            this.mnuCar.Text = "车辆管理";
             // 
             // mnuCarCheck
             // 
@@ -115,7 +115,7 @@ namespace WeldeNix
             this.mnuSelectData});
             this.mnuReport.Name = "mnuReport";
             this.mnuReport.Tag = "M03";
-            this.mnuReport.Text = "查询统计(&Q)";
+            this.mnuReport.Text = "查询统计";
             // 
             // mnuSelectData
             // 
@@ -148,7 +148,7 @@ namespace WeldeNix
             this.mnuGroup});
             this.mnuSystem.Name = "mnuSystem";
             this.mnuSystem.Tag = "M04";
-            this.mnuSystem.Text = "系统管理(&S)";
+            this.mnuSystem.Text = "系统管理";
             // 
             // mnuMemberDiscount
             // 

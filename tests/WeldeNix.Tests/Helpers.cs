@@ -142,7 +142,7 @@ namespace WeldeNix.Tests
                     return;
                 }
             }
-            Assert.True(false, box.Name + " has no item " + text);
+            Assert.Fail(box.Name + " has no item " + text);
         }
 
         /// <summary>Clicks a cell of a grid: it becomes the current cell and CellClick is raised.</summary>

@@ -100,7 +100,7 @@ namespace WeldeNix.Tests
                     Application.DoEvents();
                     Assert.True(locked);
                     // Closing the lock window ends the program: every window is closed.
-                    Assert.Empty(Application.OpenForms.Cast<Form>().Where(f => f.Visible));
+                    Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f.Visible);
                     Assert.StartsWith("当前帐户已被星河软件公司相关人员禁用", dialogs.Messages.Single());
                     Assert.Empty(Application.OpenForms.OfType<frmCarRent>());
                 }
