@@ -76,6 +76,8 @@ namespace WeldeNix.Tests
             }
             Thread thread = new Thread(() =>
             {
+                // An exception that a window's event handler lets through fails the test.
+                Application.ThreadException += (sender, e) => unhandled = e.Exception;
                 foreach (Action action in work.GetConsumingEnumerable())
                 {
                     action();
@@ -86,8 +88,11 @@ namespace WeldeNix.Tests
             thread.Start();
         }
 
+        private static Exception unhandled;
+
         public static void Run(Action action)
         {
+            unhandled = null;
             Exception error = null;
             ManualResetEventSlim done = new ManualResetEventSlim();
             work.Add(() =>
@@ -102,6 +107,7 @@ namespace WeldeNix.Tests
                 }
                 finally
                 {
+                    error = error ?? unhandled;
                     foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                     {
                         form.Dispose();

@@ -80,6 +80,14 @@ namespace WeldeNix.Tests
                     Ui.Get<Button>(form, "cmdOk").PerformClick();
                     Application.DoEvents();
                     Assert.Equal("[车辆出租]权限设置成功!", dialogs.Last);
+
+                    frmModelLimit again = Ui.Open<frmModelLimit>(Application.OpenForms.OfType<frmMain>().Single(), "mnuModelLimit");
+                    TreeView againTree = Ui.Get<TreeView>(again, "TreeModel");
+                    againTree.SelectedNode = againTree.Nodes[0].Nodes["TM01"].Nodes["TM0102"];
+                    Application.DoEvents();
+                    FlexCell.Grid saved = Ui.Get<FlexCell.Grid>(again, "GridUser");
+                    int row = Enumerable.Range(1, saved.Rows - 1).Single(r => saved.Cell(r, 2).Text == "0001");
+                    Assert.Equal(new[] { "1", "1", "0", "0" }, Enumerable.Range(4, 4).Select(c => saved.Cell(row, c).Text));
                 }
             });
             Assert.Equal("0,0,1,1", Db.Value("SELECT CONCAT_WS(',',cUseFlag,cAddFlag,cEditFlag,cDelFlag) FROM tbl_UserLimit WHERE uID=2 AND cModelTag='M0102'"));
@@ -136,6 +144,12 @@ namespace WeldeNix.Tests
                     Assert.Equal("Pa1", tree.SelectedNode.Name);
                     Ui.Get<ToolStripButton>(form, "tblControl_Del").PerformClick();
                     Assert.Equal("单机免费版只允许一个门店使用,不允许删除,如若需要,请与我们联系!", dialogs.Last);
+
+                    frmGroup again = Ui.Open<frmGroup>(Application.OpenForms.OfType<frmMain>().Single(), "mnuGroup");
+                    TreeView againTree = Ui.Get<TreeView>(again, "treeView");
+                    typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(againTree, new object[] { new TreeNodeMouseClickEventArgs(againTree.Nodes[0].Nodes["Pa1"], MouseButtons.Left, 1, 0, 0) });
+                    Assert.Equal("010-88886666", Ui.Get<TextBox>(again, "txtTel").Text);
                 }
             });
             Assert.Equal("ZD/BJCY|北京朝阳|010-88886666", Db.Value("SELECT CONCAT_WS('|',groupEnCode,groupFullServerName,groupTel) FROM tbl_Group"));
