@@ -46,7 +46,7 @@ namespace WeldeNix
 			strSql_Insert=strSql_Insert+" 经手人='"+SqlText(manager.userName)+"',经手门店='"+SqlText(manager.userPart)+"',备注='"+SqlText(manager.rember)+"' WHERE cID="+cID;
 			strSql_Insert = strSql_Insert+"‖";
 			strSql_Insert = strSql_Insert+" UPDATE 车辆档案 SET 状态='过户' WHERE 车辆编号= "+ manager.carID;
-			strSql_Insert = strSql_Insert+"‖"+" select MAX(ID) As ID FROM 车辆保险";
+			strSql_Insert = strSql_Insert+"‖"+" select MAX(cID) As ID FROM 车辆过户";
 			int retMaxID=gDb.gRunSQLTransactionRetrunMaxID(strSql_Insert);
 			return retMaxID;
 		}
@@ -98,7 +98,7 @@ namespace WeldeNix
 			string strSqlDel;
 			strSqlDel="DELETE FROM 车辆过户 WHERE cID="+bID;
 			strSqlDel = strSqlDel+"‖";
-			strSqlDel = strSqlDel+" select MAX(ID) As ID FROM 车辆保险";
+			strSqlDel = strSqlDel+" select MAX(cID) As ID FROM 车辆过户";
 
 			int retMaxID=gDb.gRunSQLTransactionRetrunMaxID(strSqlDel);
 			return retMaxID;
@@ -108,7 +108,7 @@ namespace WeldeNix
 			string strSqlDel;
 			strSqlDel="UPDATE 车辆档案 SET 状态='待租' WHERE 车辆编号=(select 车辆编号 from 车辆过户 where cID="+bID+")";
 			strSqlDel = strSqlDel+"‖";
-			strSqlDel = strSqlDel+" select MAX(ID) As ID FROM 车辆保险";
+			strSqlDel = strSqlDel+" select MAX(cID) As ID FROM 车辆过户";
 
 			int retMaxID=gDb.gRunSQLTransactionRetrunMaxID(strSqlDel);
 			return retMaxID;

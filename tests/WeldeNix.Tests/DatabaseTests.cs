@@ -44,6 +44,9 @@ namespace WeldeNix.Tests
         {
             Db.Exec("UPDATE tbl_AutoCode SET cCodeID=41 WHERE cCode=1001");
             Assert.Equal(DateTime.Now.ToString("yyyyMMdd") + "00042", gFormOption.getConCode("1001"));
+            // Five digits or more are written as they are.
+            Db.Exec("UPDATE tbl_AutoCode SET cCodeID=123456 WHERE cCode=1002");
+            Assert.Equal(DateTime.Now.ToString("yyyyMMdd") + "123457", gFormOption.getConCode("1002"));
         }
 
         [Fact]

@@ -44,6 +44,13 @@ namespace WeldeNix.Tests
             return table;
         }
 
+        /// <summary>The values of one column of a table the program returned.</summary>
+        public static string[] Column(DataTable table, string column)
+        {
+            Assert.NotNull(table);
+            return table.Rows.Cast<DataRow>().Select(r => r[column].ToString()).ToArray();
+        }
+
         public static string Value(string sql)
         {
             DataTable table = Query(sql);
