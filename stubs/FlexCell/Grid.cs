@@ -237,8 +237,8 @@ namespace FlexCell
         }
 
         /// <summary>
-        /// Takes the column names and rows of a DataTable (a DataView or a BindingSource over one
-        /// is read through its table); a DataGridView gives its column headers and cell values.
+        /// Takes the column names and rows of a DataTable; a DataGridView gives its column headers
+        /// and cell values.
         /// </summary>
         public object DataSource
         {
@@ -252,10 +252,7 @@ namespace FlexCell
                     LoadFromGridView(view);
                     return;
                 }
-                BindingSource binding = value as BindingSource;
-                object source = binding != null ? binding.List : value;
-                DataView dataView = source as DataView;
-                DataTable table = dataView != null ? dataView.ToTable() : source as DataTable;
+                DataTable table = value as DataTable;
                 if (table == null)
                 {
                     Rows = 1;

@@ -12,7 +12,7 @@ using MySqlConnector;
 
 namespace System.Data.OleDb
 {
-    public class OleDbConnection : IDisposable
+    public class OleDbConnection
     {
         internal readonly MySqlConnection Inner = new MySqlConnection();
 
@@ -20,20 +20,10 @@ namespace System.Data.OleDb
         {
         }
 
-        public OleDbConnection(string connectionString)
-        {
-            ConnectionString = connectionString;
-        }
-
         public string ConnectionString
         {
             get { return Inner.ConnectionString; }
             set { Inner.ConnectionString = value; }
-        }
-
-        public ConnectionState State
-        {
-            get { return Inner.State; }
         }
 
         public void Open()
@@ -49,11 +39,6 @@ namespace System.Data.OleDb
         public OleDbTransaction BeginTransaction()
         {
             return new OleDbTransaction(Inner.BeginTransaction());
-        }
-
-        public void Dispose()
-        {
-            Inner.Dispose();
         }
     }
 
@@ -77,7 +62,7 @@ namespace System.Data.OleDb
         }
     }
 
-    public class OleDbCommand : IDisposable
+    public class OleDbCommand
     {
         private readonly MySqlCommand inner = new MySqlCommand();
         private OleDbConnection connection;
@@ -137,11 +122,6 @@ namespace System.Data.OleDb
         public object ExecuteScalar()
         {
             return Prepare().ExecuteScalar();
-        }
-
-        public void Dispose()
-        {
-            inner.Dispose();
         }
     }
 
