@@ -175,12 +175,18 @@ namespace WeldeNix
             {
                 if (addTable.Rows.Count > 0)     //[''避免出错]
                 {
-                    GridCarList.DataSource = addTable;
-                    GridCarList.Columns["车辆编号"].Visible = false;
-                    GridCarList.Columns["租车押金"].Visible = false;
-                    GridCarList.Columns["日租价格"].Visible = false;
-                    GridCarList.Columns["月租价格"].Visible = false;
-                    GridCarList.Columns["年租价格"].Visible = false;
+                    GridCarList.Rows.Clear();
+                    GridCarList.Rows.Add();
+                    GridCarList.Rows[0].Cells["车牌号"].Value = Convert.ToString(addTable.Rows[0]["车牌号"]);
+                    GridCarList.Rows[0].Cells["车辆类型"].Value = Convert.ToString(addTable.Rows[0]["车辆类型"]);
+                    GridCarList.Rows[0].Cells["车辆名称"].Value = Convert.ToString(addTable.Rows[0]["车辆名称"]);
+                    GridCarList.Rows[0].Cells["当前里程"].Value = Convert.ToString(addTable.Rows[0]["里程"]);
+                    GridCarList.Rows[0].Cells["日限里程"].Value = Convert.ToString(addTable.Rows[0]["日限里程"]);
+                    GridCarList.Rows[0].Cells["车辆编号"].Value = Convert.ToInt32(addTable.Rows[0]["车辆编号"]);
+                    GridCarList.Rows[0].Cells["租车押金"].Value = Convert.ToSingle(addTable.Rows[0]["租车押金"]);
+                    GridCarList.Rows[0].Cells["日租价格"].Value = Convert.ToSingle(addTable.Rows[0]["日租价格"]);
+                    GridCarList.Rows[0].Cells["月租价格"].Value = Convert.ToSingle(addTable.Rows[0]["月租价格"]);
+                    GridCarList.Rows[0].Cells["年租价格"].Value = Convert.ToSingle(addTable.Rows[0]["年租价格"]);
 
                     float cPriceValue = Convert.ToSingle(addTable.Rows[0][cPriceType]);
 

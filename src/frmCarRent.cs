@@ -662,7 +662,7 @@ namespace WeldeNix
                             {
                                 if (c.Text.Trim() != "")
                                 {
-                                    if(c.Name != "txt_Other")
+                                    if(c.Name != "check_Other")
                                     {
                                         cCarRentManager.rCarAdd = cCarRentManager.rCarAdd + c.Text + "、";
                                     }

@@ -580,7 +580,7 @@ namespace WeldeNix
             // 
             // btn_Print
             // 
-            this.btn_Print.Location = new System.Drawing.Point(546, 332);
+            this.btn_Print.Location = new System.Drawing.Point(627, 259);
             this.btn_Print.Name = "btn_Print";
             this.btn_Print.Size = new System.Drawing.Size(75, 23);
             this.btn_Print.TabIndex = 78;

@@ -641,7 +641,17 @@ namespace FlexCell
 
         private void Document_PrintPage(object sender, PrintPageEventArgs e)
         {
-            e.HasMorePages = DrawPage(e.Graphics, e.MarginBounds);
+            // Under Mono text drawn straight on a printer's Graphics does not reach the paper, while
+            // an image does: the page is drawn into a bitmap, as in PrintPreview, and that is printed.
+            using (Bitmap page = new Bitmap(e.PageBounds.Width, e.PageBounds.Height))
+            {
+                using (Graphics g = Graphics.FromImage(page))
+                {
+                    g.Clear(Color.White);
+                    e.HasMorePages = DrawPage(g, e.MarginBounds);
+                }
+                e.Graphics.DrawImage(page, e.PageBounds);
+            }
         }
 
         /// <summary>Draws the rows from printRow on that fit the page; true while rows remain.</summary>

@@ -48,6 +48,22 @@ namespace WeldeNix.Tests
                     Ui.Choose(Ui.Get<ComboBox>(form, "com_UserPart"), "总店");
                     Ui.Get<DateTimePicker>(form, "dtpDaoDate").Value = DateTime.Today.AddDays(3);
                     FindClient(form, "张三");
+                    // A single car picked with 查询 or 选择 replaces the one before it.
+                    FindCar(form, "京A10001");
+                    Ui.Get<TextBox>(form, "txtCarCode").Text = "京A10002";
+                    Ui.Click(form, "btn_CarOk");
+                    FindCar(form, "京A10003");
+                    DataGridView cars = Ui.Get<DataGridView>(form, "GridCarList");
+                    Assert.Equal(new object[] { "京A10003" }, cars.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["车牌号"].Value));
+                    Assert.Equal("6000.00", Ui.Get<TextBox>(form, "txtYaIinMoney").Text);
+                    Ui.Click(form, "btn_Ok");
+                    Assert.Equal("保存成功!", dialogs.Last);
+                    Assert.Equal("3", Db.Value("SELECT 车辆编号 FROM 车辆预租 WHERE 租赁类型='单车租赁'"));
+
+                    // 继续 starts the next booking: several cars this time.
+                    Ui.Click(form, "btn_Reaver");
+                    Ui.Choose(Ui.Get<ComboBox>(form, "comZuLinModey"), "日租");
+                    FindClient(form, "张三");
                     Ui.Get<RadioButton>(form, "rdoDuoCheZuLin").Checked = true;
                     FindCar(form, "京A10001");
                     FindCar(form, "京A10002");
@@ -55,20 +71,19 @@ namespace WeldeNix.Tests
                     Ui.Click(form, "btn_Ok");
                     Assert.Equal("保存成功!", dialogs.Last);
 
-                    DataRow booking = Db.Query("SELECT * FROM 车辆预租").Rows.Cast<DataRow>().Single();
-                    Assert.Equal(today + "00001", booking["合同编号"]);
+                    DataRow booking = Db.Query("SELECT * FROM 车辆预租 WHERE 租赁类型='多车租赁'").Rows.Cast<DataRow>().Single();
+                    Assert.Equal(today + "00002", booking["合同编号"]);
                     Assert.Equal("1,2", booking["车辆编号"]);
                     Assert.Equal("京A10001,京A10002", booking["车牌号"]);
                     Assert.Equal(1, Convert.ToInt32(booking["客户编号"]));
                     Assert.Equal(8000m, booking["押金"]);
-                    Assert.Equal("多车租赁", booking["租赁类型"]);
-                    Assert.Equal("2", Db.Value("SELECT COUNT(*) FROM 车辆档案 WHERE 状态='预租' AND 车辆编号 IN (1,2)"));
-                    Assert.Equal("1", Db.Value("SELECT cCodeID FROM tbl_AutoCode WHERE cCode=1002"));
+                    Assert.Equal("3", Db.Value("SELECT COUNT(*) FROM 车辆档案 WHERE 状态='预租' AND 车辆编号 IN (1,2,3)"));
+                    Assert.Equal("2", Db.Value("SELECT cCodeID FROM tbl_AutoCode WHERE cCode=1002"));
 
                     Ui.Click(form, "btn_Print");
                     FlexCell.Grid slip = Ui.Get<FlexCell.Grid>(form, "gridPrint");
                     Assert.Equal("车辆预租凭据", slip.Cell(1, 1).Text);
-                    Assert.Equal(today + "00001", slip.Cell(2, 2).Text);
+                    Assert.Equal(today + "00002", slip.Cell(2, 2).Text);
                     Assert.Equal("京A10001,京A10002", slip.Cell(3, 2).Text);
                     Assert.Equal("张三", slip.Cell(6, 6).Text);
                 }
@@ -149,6 +164,8 @@ namespace WeldeNix.Tests
                     Ui.Click(form, "btn_driver");
                     Assert.Equal("赵师傅", Ui.Get<TextBox>(form, "txt_Driver").Text);
 
+                    Ui.Get<CheckBox>(form, "check_Other").Checked = true;
+                    Ui.Get<TextBox>(form, "txt_Other").Text = "umbrella";
                     Ui.Get<CheckBox>(form, "che_IscAss").Checked = true;
                     Ui.Get<TextBox>(form, "txt_cAssMan").Text = "孙六";
                     Ui.Click(form, "btn_Ok");
@@ -168,6 +185,7 @@ namespace WeldeNix.Tests
                     Assert.Equal("孙六", rental["担保人"]);
                     Assert.Equal("身份证", rental["证件"]);
                     Assert.Equal(7000m, rental["押金"]);
+                    Assert.Equal("umbrella、", rental["附带信息"]);
                     Assert.Equal("2", Db.Value("SELECT COUNT(*) FROM 车辆档案 WHERE 状态='出租' AND 车辆编号 IN (1,4)"));
                 }
             });
