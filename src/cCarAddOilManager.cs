@@ -72,8 +72,7 @@ namespace WeldeNix
 
             strSql = "DELETE FROM 加油登记 WHERE 登记编号=" + bID;
 
-            // After a delete this returns the largest remaining id, or the database's result for
-            // an empty table when none remain.
+            // After a delete this returns the largest remaining id, or 0 when none remain.
             strSql = strSql + gDataBaseOption.gStrSplitSQLToGoBeyond.ToString() + " select MAX(登记编号) As ID FROM 加油登记";
 
             int maxID = gDb.gRunSQLTransactionRetrunMaxID(strSql);

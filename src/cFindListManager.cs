@@ -368,7 +368,7 @@ namespace WeldeNix
             {
                 if (cCheckLogin.userTableList.Rows[0]["userAllow"].ToString() != "1")
                 {
-                    strSQL += "AND C.groupShortName = " + Convert.ToInt32(cCheckLogin.userTableList.Rows[0]["groupShortName"].ToString());
+                    strSQL += "AND C.groupShortName = '" + SqlText(cCheckLogin.userTableList.Rows[0]["groupShortName"].ToString()) + "'";
                 }
             }
 

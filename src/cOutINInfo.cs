@@ -126,8 +126,7 @@ namespace WeldeNix
         public int DeleteOutIn(int oID)
         {
             string sqlStr = "DELETE FROM tb_OutIn WHERE [oID]=" + oID + "";
-            // This passes a single statement with no trailing SELECT to the same runner that reads
-            // back a maximum ID.
+            sqlStr += gDataBaseOption.gArrSplit_Char + " select MAX(oID) As oID FROM tb_OutIn";
             return gDb.gRunSQLTransactionRetrunMaxID(sqlStr);
         }
 

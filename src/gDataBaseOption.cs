@@ -243,9 +243,9 @@ namespace WeldeNix
                     else
                     {
                         Cmd.CommandText = Array[i].ToString();
-                        // A DBNull scalar throws and rolls back; a null scalar gives 0,
-                        // indistinguishable from failure.
-                        number =Convert.ToInt32(Cmd.ExecuteScalar());
+                        // A NULL scalar, such as MAX over a table just emptied, counts as 0.
+                        object scalar = Cmd.ExecuteScalar();
+                        number = scalar is DBNull ? 0 : Convert.ToInt32(scalar);
                     }
                 }
                 Trans.Commit();

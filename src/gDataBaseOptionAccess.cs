@@ -182,9 +182,9 @@ namespace WeldeNix
                     else
                     {
                         Cmd.CommandText = Array[i].ToString();
-                        // Convert.ToInt32 turns a DBNull result into an exception and a null
-                        // result into 0, so 0 means failure or no value.
-                        number =Convert.ToInt32(Cmd.ExecuteScalar());
+                        // A NULL or missing result, such as MAX over a table just emptied, counts as 0.
+                        object scalar = Cmd.ExecuteScalar();
+                        number = scalar is DBNull ? 0 : Convert.ToInt32(scalar);
                     }
                 }
                 Trans.Commit();

@@ -136,6 +136,14 @@ namespace WeldeNix.Tests
             Assert.Equal(4, cFindListManager.GetCarInfoDetailed("").Rows.Count);
             Assert.Equal(new[] { "示例汽车租赁有限公司" }, Db.Column(cConInfoManager.GetAllInfo(), "出租方"));
             Assert.Equal("1.0.0", gServerConfig.gGetSystemVersion().Rows[0]["cVersion"]);
+
+            // A staff user sees the bookings of their own store only.
+            new cCheckLogin("0001", "0001");
+            Assert.Equal(new[] { "总店" }, Db.Column(cFindListManager.CarYuRentDaoQi(DateTime.Today.AddDays(3)), "预租门店"));
+            Db.Exec("INSERT INTO tbl_Group (groupID, groupShortName) VALUES (2, '一店')");
+            Db.Exec("UPDATE tbl_User SET cGroupID=2 WHERE userCode='0001'");
+            new cCheckLogin("0001", "0001");
+            Assert.Empty(Db.Column(cFindListManager.CarYuRentDaoQi(DateTime.Today.AddDays(3)), "预租门店"));
         }
 
         private static void Repair(int car)

@@ -162,7 +162,9 @@ namespace WeldeNix.Tests
             Assert.Equal(new[] { "示例保险公司" }, Db.Column(cFindListManager.CarInsurDaoQi(DateTime.Today), "保险公司"));
             Assert.Equal("京A10004", cCarInsureManager.getCarInfo("京A10004").Rows[0]["车牌号"]);
             Assert.Equal(5, cCarInsureManager.getCarCode().Rows.Count);
+            // The last policy is deleted too; with none left the call returns 0.
             Assert.Equal(0, insure.DeleteProInfo(id));
+            Assert.Equal("0", Db.Value("SELECT COUNT(*) FROM 车辆保险"));
         }
 
         [Fact]
