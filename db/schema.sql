@@ -425,13 +425,6 @@ CREATE TABLE tbl_ChildReportSetup (
 
 -- Functions of the original database's dialect that the given SQL calls.
 DELIMITER //
--- The last identity value handed out for a table.
-CREATE FUNCTION IDENT_CURRENT(tableName VARCHAR(64)) RETURNS BIGINT
-READS SQL DATA
-BEGIN
-  RETURN (SELECT AUTO_INCREMENT - 1 FROM information_schema.TABLES
-          WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = LOWER(tableName));
-END //
 -- The value paired with the first true condition, or NULL.
 CREATE FUNCTION SWITCH(condition1 INT, value1 VARCHAR(255), condition2 INT, value2 VARCHAR(255))
 RETURNS VARCHAR(255) DETERMINISTIC

@@ -37,6 +37,10 @@ namespace WeldeNix
 			strSql=strSql+" Rep.pState AS 维修类别,Rep.passMan AS 经手人,Rep.ZhaoMan AS 肇事者,Rep.rePairDate AS 维修日期,Rep.reMark AS 备注";
 			strSql=strSql+" FROM tbl_RepairInfo Rep,车辆档案 Mac";
 			strSql=strSql+" WHERE Rep.cID=Mac.车辆编号";
+			if(strWhere!="")
+			{
+				strSql=strSql+strWhere;
+			}
 
 			gDataBaseOption gdb=new gDataBaseOption();
 			return gdb.gGetDataSetDataTable(strSql);

@@ -42,8 +42,7 @@ namespace WeldeNix
                     strSysOption += " 图片路径='" + SqlText(this.cImagePath) + "',备注='" + SqlText(this.cReMark) + "',租车押金=" + this.cRentMoney + ",";
                     strSysOption += " 日租价格=" + this.cDayPrice + ",月租价格=" + this.cMonthPrice + ",年租价格=" + this.cYearPrice + ",日限里程=" + this.cDayAll + ",大架号='" + SqlText(this.cBigJia) + "',";
                     strSysOption += " 超里程罚金=" + this.cThanMoney + " WHERE 1=1";
-                    if(iCarID!=0)
-                        strSysOption += " And 车辆编号=" + iCarID;
+                    strSysOption += " And 车辆编号=" + iCarID;
 
                     strSysOption += '‖' + " select MAX(车辆编号) As iCarID FROM 车辆档案";
                     iRow = g_DataBase.gRunSQLTransactionRetrunMaxID(strSysOption);

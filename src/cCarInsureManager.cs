@@ -42,7 +42,7 @@ namespace WeldeNix
             string mStrSql = "";
             ///以下代码修改保险信息（主表）
             mStrSql += "UPDATE 车辆保险 SET 保险公司='" + SqlText(manager.InsureGroup) + "',保单号='" + SqlText(manager.proPaper) + "',保险类型='" + SqlText(manager.InsureType) + "',投保金额=" + manager.touMoney + ",交纳保金=" + manager.jiaoMoney + ",";
-            mStrSql += " 投保日期='" + manager.touDate + "',停保日期='" + manager.stopDate + "',备注='" + SqlText(manager.reMark) + "' WHERE [ID]=" + bID;
+            mStrSql += " 投保日期='" + manager.touDate + "',停保日期='" + manager.stopDate + "',上保车辆='" + SqlText(manager.proCar) + "',备注='" + SqlText(manager.reMark) + "' WHERE [ID]=" + bID;
             // This returns the highest ID in 车辆保险, not the ID of the edited row.
             mStrSql += "‖"; mStrSql += " select MAX(ID) As ID FROM 车辆保险";
             return gDb.gRunSQLTransactionRetrunMaxID(mStrSql);

@@ -56,9 +56,10 @@ namespace WeldeNix
         /// <returns></returns>
         public DataTable getCarTalbes(string carCode)
         {
-            string strSelect = "SELECT 车牌号,车名,车型,颜色,状态,日租价格,月租价格,年租价格 FROM 车辆档案 WHERE 车辆编号 IN (" + carCode + ")";
+            string[] carIDs = carCode.Split(',');
+            string strSelect = "SELECT 车牌号,车名,车型,颜色,状态,日租价格,月租价格,年租价格 FROM 车辆档案 WHERE 车辆编号 IN (" + string.Join(",", Array.ConvertAll(carIDs, id => "?")) + ")";
             gDataBaseOption godb = new gDataBaseOption();
-            return godb.gGetDataSetDataTable(strSelect);
+            return godb.gGetDataSetDataTable(strSelect, carIDs);
         }
 
         /// <summary>
@@ -73,7 +74,7 @@ namespace WeldeNix
             //修改还车时间
             strInsert += @" UPDATE 车辆出租 SET 还车时间='" + manager.returnDate + "' WHERE ID=" + manager.zuId + "";
             //返回车辆出租ID
-            strInsert += "‖".ToString() + " select MAX(ID) As iCarID FROM 车辆出租";
+            strInsert += "‖".ToString() + " select ID As iCarID FROM 车辆出租 WHERE ID=" + manager.zuId;
             result = godb.gRunSQLTransactionRetrunMaxID(strInsert);
             return result;
         }

@@ -113,12 +113,11 @@ namespace WeldeNix
                     //增加出租信息
                     sSQLLogin += " INSERT INTO 车辆出租 (cGroupID,合同号,客户编号,车辆编号,客户类型,车牌号,租赁类型,租赁模式,登记日期,租车时间,还车时间,";
                     sSQLLogin += " 押金,经手人,状态,担保人,证件,证件号码,联系电话,所属单位,备注,分期结算,司机,操作员,车损状况,附带信息) ";
-                    // The status is always 未结算 and 分期结算 is always 'false'; rIsStage is not used
-                    // here.
+                    // The status is always 未结算; 分期结算 is 'true' or 'false' after rIsStage.
                     sSQLLogin += " VALUES (" + strPartMent + ",'" + EscapeSql(rConCode) + "'," + rCliID + ",'" + EscapeSql(rCarID) + "','" + EscapeSql(rCliType) + "','" + EscapeSql(rCarCode) + "','";
                     sSQLLogin += EscapeSql(rRentType) + "','" + EscapeSql(rRentModel) + "','" + rRegDate + "','" + rRentDate + "','" + rReturnDate + "',";
                     sSQLLogin += rRentMoney + ",'" + EscapeSql(rPassMan) + "','未结算','" + EscapeSql(rAssMan) + "','" + EscapeSql(rAssCard) + "','";
-                    sSQLLogin += EscapeSql(rAssCarNum) + "','" + EscapeSql(rAssPhone) + "','" + EscapeSql(rAssUnit) + "','" + EscapeSql(rRemark) + "','false','" + EscapeSql(rDriver) + "','" + EscapeSql(rDealMan) + "','" + EscapeSql(rCarBreak) + "','" + EscapeSql(rCarAdd) + "')";
+                    sSQLLogin += EscapeSql(rAssCarNum) + "','" + EscapeSql(rAssPhone) + "','" + EscapeSql(rAssUnit) + "','" + EscapeSql(rRemark) + "','" + (rIsStage ? "true" : "false") + "','" + EscapeSql(rDriver) + "','" + EscapeSql(rDealMan) + "','" + EscapeSql(rCarBreak) + "','" + EscapeSql(rCarAdd) + "')";
                     // "‖" separates the statements that run as one transaction; every statement
                     // except the last is followed by it.
                     sSQLLogin = sSQLLogin + "‖".ToString();

@@ -108,8 +108,9 @@ namespace WeldeNix
         {
             gDataBaseOption gOption = new gDataBaseOption();
             string strSQL = "SELECT 保险公司,保单号,保险类型,投保金额,交纳保金,投保日期,停保日期,上保车辆,备注  FROM 车辆保险";
+            strSQL += " WHERE 停保日期 <= ?";
 
-            return gOption.gGetDataSetDataTable(strSQL);
+            return gOption.gGetDataSetDataTable(strSQL, endDateTime);
         }
 
 
@@ -167,7 +168,7 @@ namespace WeldeNix
                         strSQL += " SELECT C.姓名,C.性别,B.客户类型,A.合同编号,B.车牌号,A.交纳日期,A.交纳金额,A.处理日期,A.扣除金额,A.已处理 AS 是否处理,A.扣除原因,A.经办人 FROM 违章押金 A,车辆出租 B,客户档案 C ";
                         strSQL += " WHERE A.合同编号=B.合同号 AND B.客户编号=C.ID ";
                         strSQL += " AND 车牌号 LIKE '%" + SqlText(find) + "%'";
-                        strSQL += " AND (A.处理日期 BETWEEN '" + starDateTime + "' AND '" + endDateTime + "')";
+                        strSQL += " AND (A.登记日期 BETWEEN '" + starDateTime + "' AND '" + endDateTime + "')";
                         break;
                     }
             }

@@ -45,7 +45,7 @@ namespace WeldeNix
                     strSQL += strSqlQuote(strGroupTel) + "','" + strSqlQuote(this.strGroupPerson) + "','" + strSqlQuote(this.strGroupAddress) + "',";
                     strSQL += iGroupAllowUseID + "," + this.iIsShowID + ",'";
                     strSQL += groupSetTimes + "');";
-                    strSQL += "SELECT IDENT_CURRENT('tbl_Group') As groupID";
+                    strSQL += "SELECT @@IDENTITY As groupID";
 
                     iMaxID = gOption.gDataTableOptionReturnMaxID(strSQL);
                     
@@ -199,7 +199,7 @@ namespace WeldeNix
             "groupTel,groupPerson,groupAddress,groupAllowUse,groupIsShow,groupSetTimes FROM tbl_Group WHERE 1=1";
             if (strGroupName != "")
             {
-                strSQL += " And groupName Like'%" + strSqlQuote(strGroupName) + "%'";
+                strSQL += " And groupShortName Like'%" + strSqlQuote(strGroupName) + "%'";
             }
             strSQL += " Order By groupID ASC,GroupLastID Asc";
 

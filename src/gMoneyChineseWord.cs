@@ -25,6 +25,9 @@ namespace WeldeNix
             string[] sUppers = new string[] { "零", "壹", "貳", "叁", "肆", "伍", "陆", "柒", "捌", "玖" };
             //要注意更改转换为字符串的串，最好不要带千分间隔符,最好转换为2的整数倍；
             string sNum = GetDecimal(GetDecimal(oNum, 0, 5)).ToString();
+            // A negative amount is written as 负 followed by its absolute value.
+            string sSign = sNum.StartsWith("-") ? "负" : "";
+            sNum = sNum.TrimStart('-');
             string sy = string.Empty;
             string sx = string.Empty;
 
@@ -38,11 +41,11 @@ namespace WeldeNix
             {
                 string[] sNums = sNum.Split('.');
 
-                // The yuan part takes no 整 when jiao and fen follow.
+                // Neither the yuan part nor the jiao and fen take 整 when there is a fraction.
                 sy = UpperMoney(sNums[0], sUppers, sNumUnits).TrimEnd('整');
-                sx = UpperMoney(sNums[1], sUppers, sMoneyUnits, true);
+                sx = UpperMoney(sNums[1], sUppers, sMoneyUnits, true).TrimEnd('整');
             }
-            return sy + sx;
+            return sSign + sy + sx;
         }
         private static decimal GetDecimal(object sNum)
         {

@@ -14,8 +14,10 @@ namespace WeldeNix
             try
             {
                 RegistryKey mKey = Registry.CurrentUser;
-                RegistryKey mSoft = mKey.OpenSubKey("Software\\Microsoft\\Windows\\WeldeNix", true);
-                mis = mSoft.GetValue(lpName).ToString();        //得到注冊表lpName值             
+                using (RegistryKey mSoft = mKey.OpenSubKey("Software\\Microsoft\\Windows\\WeldeNix", true))
+                {
+                    mis = mSoft.GetValue(lpName).ToString();    //得到注冊表lpName值
+                }
             }
             catch
             {
@@ -31,10 +33,12 @@ namespace WeldeNix
                 RegistryKey mKey = Registry.CurrentUser;
                 // CreateSubKey makes sure the key exists before OpenSubKey, which would otherwise
                 // return null.
-                mKey.CreateSubKey("Software\\Microsoft\\Windows\\WeldeNix");
-                RegistryKey mSoft = mKey.OpenSubKey("Software\\Microsoft\\Windows\\WeldeNix", true);
-                // Errors are silently ignored, so a failed write leaves the old value in place.
-                mSoft.SetValue(lpName, lpKey);  
+                mKey.CreateSubKey("Software\\Microsoft\\Windows\\WeldeNix").Close();
+                using (RegistryKey mSoft = mKey.OpenSubKey("Software\\Microsoft\\Windows\\WeldeNix", true))
+                {
+                    // Errors are silently ignored, so a failed write leaves the old value in place.
+                    mSoft.SetValue(lpName, lpKey);
+                }
             }
             catch
             {
@@ -48,10 +52,12 @@ namespace WeldeNix
             try
             {
                 RegistryKey mKey = Registry.CurrentUser;
-                RegistryKey mSoft = mKey.OpenSubKey("Software\\Microsoft\\Windows\\WeldeNix", true);
-                // DeleteValue throws when the name is missing. That is caught, so the call then
-                // does nothing.
-                mSoft.DeleteValue(lpName);                      //刪除注冊表中的lpName值
+                using (RegistryKey mSoft = mKey.OpenSubKey("Software\\Microsoft\\Windows\\WeldeNix", true))
+                {
+                    // DeleteValue throws when the name is missing. That is caught, so the call then
+                    // does nothing.
+                    mSoft.DeleteValue(lpName);                  //刪除注冊表中的lpName值
+                }
             }
             catch
             {

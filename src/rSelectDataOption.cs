@@ -32,9 +32,8 @@ namespace WeldeNix
                     // order after the identity cID.
                     sqlUserAnd = " INSERT INTO tbl_SelectDataReport VALUES (" + iTreeLastID + ",'" + gSystemInfo.gSqlText(strTreeName) + "','" + gSystemInfo.gSqlText(strTreeRemark) + "')";
                     sqlUserAnd += gDataBaseOption.gArrSplit_Char;
-                    // IDENT_CURRENT gives the table's last identity value, which is the new node's
-                    // cID unless another session inserts in between.
-                    sqlUserAnd += " SELECT IDENT_CURRENT('tbl_SelectDataReport') AS cID";
+                    // @@IDENTITY gives this connection's last identity value, the new node's cID.
+                    sqlUserAnd += " SELECT @@IDENTITY AS cID";
                     int selectNumber = gdb.gRunSQLTransactionRetrunMaxID(sqlUserAnd);
                     dAddTreeTable(dLpTreeTable, selectNumber);
                     break;

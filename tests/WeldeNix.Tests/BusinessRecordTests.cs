@@ -274,7 +274,8 @@ namespace WeldeNix.Tests
         public void MoneyIsWrittenInChineseCapitals()
         {
             Assert.Equal("壹仟壹佰肆拾元整", gMoneyChineseWord.GetUpperMoney(1140));
-            Assert.Equal("叁仟零伍元伍角", gMoneyChineseWord.GetUpperMoney(3005.5m).TrimEnd('整'));
+            Assert.Equal("叁仟零伍元伍角", gMoneyChineseWord.GetUpperMoney(3005.5m));
+            Assert.Equal("负伍元整", gMoneyChineseWord.GetUpperMoney(-5));
             Assert.Equal("壹拾万元整", gMoneyChineseWord.GetUpperMoney(100000));
             Assert.Equal("壹仟贰佰叁拾肆圆伍角陆分", gMoneyChineseWord.ToRMB(1234.56m));
             Assert.Equal("负壹佰圆零伍分", gMoneyChineseWord.ToRMB(-100.05m));

@@ -33,6 +33,7 @@ namespace WeldeNix.Tests
             int report = Repair(1, 0, "内部");
             Assert.Equal("维修", Db.Value("SELECT 状态 FROM 车辆档案 WHERE 车辆编号=1"));
             Assert.Equal(new[] { "京A10002", "京A10001" }, Db.Column(RePairManager.getMachineInfo(""), "车牌号"));
+            Assert.Equal(new[] { "京A10001" }, Db.Column(RePairManager.getMachineInfo(" AND Mac.车牌号='京A10001'"), "车牌号"));
             Assert.Equal(5, RePairManager.getCarInfo().Rows.Count);
             RePairManager repair = new RePairManager();
             repair.cID = 1;
@@ -159,7 +160,14 @@ namespace WeldeNix.Tests
             int id = insure.AddProInfo(insure);
             Assert.Equal(new[] { "P100" }, Db.Column(insure.FindProInfo("P100"), "保单号"));
             Assert.Equal(new[] { "京A10004" }, Db.Column(cCarInsureListManager.GetCarInsureInfo(" AND A.保险类型='交强险'"), "车牌号"));
-            Assert.Equal(new[] { "示例保险公司" }, Db.Column(cFindListManager.CarInsurDaoQi(DateTime.Today), "保险公司"));
+            // A policy is due once its stop date is reached.
+            Assert.Empty(Db.Column(cFindListManager.CarInsurDaoQi(DateTime.Today), "保险公司"));
+            Assert.Equal(new[] { "示例保险公司" }, Db.Column(cFindListManager.CarInsurDaoQi(DateTime.Today.AddYears(1)), "保险公司"));
+            // A policy moved to another car is found by that car only.
+            insure.proCar = "京A10003";
+            Assert.Equal(id, insure.UpdateProInfo(insure, id));
+            Assert.Equal(new[] { "P100" }, Db.Column(insure.FindProInfo("京A10003"), "保单号"));
+            Assert.Empty(Db.Column(insure.FindProInfo("京A10004"), "保单号"));
             Assert.Equal("京A10004", cCarInsureManager.getCarInfo("京A10004").Rows[0]["车牌号"]);
             Assert.Equal(5, cCarInsureManager.getCarCode().Rows.Count);
             // The last policy is deleted too; with none left the call returns 0.
@@ -185,6 +193,9 @@ namespace WeldeNix.Tests
             car.cDayPrice = 190;
             Assert.Equal(5, car.cAdd_Save_EditCar("EDIT", id));
             Assert.Equal("190.00", Db.Value("SELECT 日租价格 FROM 车辆档案 WHERE 车辆编号=5"));
+            // An edit without a car number changes no car.
+            car.cAdd_Save_EditCar("EDIT", 0);
+            Assert.Equal("5", Db.Value("SELECT COUNT(DISTINCT 车牌号) FROM 车辆档案"));
             Assert.Equal(new[] { "桑塔纳" }, Db.Column(cCarInfoManager.tableFormContrfols("桑"), "wordName").Where(n => n != "").ToArray());
             Assert.Equal(4, car.cAdd_Save_EditCar("DEL", id));
         }
