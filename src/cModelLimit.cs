@@ -24,8 +24,9 @@ namespace WeldeNix
         {
             string strSql = "";
 
-            // The first branch lists users with a stored row for this module, excluding the system
-            // admin account; the second lists users with no row at all, granted every flag as 1.
+            // Both branches leave out the system admin account. The first lists users with a stored
+            // row for this module; the second lists users with no row at all, granted every flag
+            // as 1.
             strSql = strSql + " SELECT A.uID,A.userCode,A.userName,";
             strSql = strSql + " IIF(NULL,1,B.cUseFlag) AS cUseFlag,";
             strSql = strSql + " IIF(NULL,1,B.cAddFlag) AS cAddFlag,";
@@ -40,6 +41,7 @@ namespace WeldeNix
             // UNION also removes duplicate rows, so a user matching both branches appears once
             // only when every column is equal.
             strSql = strSql + " WHERE uID NOT IN (SELECT uID FROM tbl_UserLimit WHERE cModelTag='" + SqlText(strModelTag) + "')";
+            strSql = strSql + " AND (userCode <> '" + gSystemInfo.gSystemAdminUser + "')";
 
             gDataBaseOption gDb = new gDataBaseOption();
 

@@ -109,9 +109,9 @@ namespace WeldeNix
                 {
                     DataTable dt = new DataTable();
                     dt = cCarCheckManager.getCheckCar();
+                    dataGridView1.DataSource = dt;
                     if (dt.Rows.Count > 0)
                     {
-                        dataGridView1.DataSource = dt;
                         dataGridView1.Columns[0].Width = 80;
                         dataGridView1.Columns[1].Width = 80;
                         dataGridView1.Columns[2].Width = 80;

@@ -161,7 +161,7 @@ namespace WeldeNix
             frmGetCarInfo frmcarPrent = new frmGetCarInfo();
             frmcarPrent.ShowDialog();
             // cCarID is read once the car picker has closed; an empty result leaves the grid as it
-            // was in single-car mode.
+            // was.
             addTable = frmCarPrerentManager.getCar(cCarID);
 
             // The rental mode text plus "价格" names a price column, so mode "日租" reads column
@@ -207,7 +207,7 @@ namespace WeldeNix
                     }
                 }
             }
-            else//多车租赁
+            else if (addTable.Rows.Count > 0)//多车租赁
             {
                 for (int i = 0; i <= GridCarList.Rows.Count - 1; i++)
                 {
@@ -500,9 +500,13 @@ namespace WeldeNix
             manager.strrTunDate = Convert.ToDateTime(dateDao + " " + dateDaoSs + ":00:00");
             rentEnd = manager.strrTunDate.ToString();
 
-            // Throws if the deposit box does not parse as a number, which can happen under manual
-            // entry.
-            manager.strYaMoney = Convert.ToSingle(txtYaIinMoney.Text);//押金
+            // A deposit box that does not parse as a number, which can happen under manual entry,
+            // saves nothing.
+            if (!float.TryParse(txtYaIinMoney.Text, out manager.strYaMoney))//押金
+            {
+                gFormOption.userMessageBox("输入字符串有误，请重新输入!", "INFO");
+                return;
+            }
             manager.strPeople = txtPeorle.Text;//经手人
             manager.strDriver = comIsNoDriver.Text;//是否带司机
             manager.strDealer = txt_Dealer.Text;//操作员

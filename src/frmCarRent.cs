@@ -295,7 +295,7 @@ namespace WeldeNix
                             }
                         }
                     }
-                    else
+                    else if (addTable.Rows.Count > 0)
                     {//多车租赁
                         // A car already in the grid is refused, so the comma list built on save
                         // never repeats a vehicle number.
@@ -605,9 +605,9 @@ namespace WeldeNix
                         }
                         cCarRentManager cTmpRent = new cCarRentManager();
                         cTmpRent.oneCar = Convert.ToInt32(GridCarList.Rows[i].Cells["车辆编号"].Value);
-                        // The mileage cell was checked by CellValidating as a non-negative float.
-                        // Convert.ToInt32 on such a text with decimals throws.
-                        cTmpRent.nowPath = Convert.ToInt32(GridCarList.Rows[i].Cells["当前里程"].Value);
+                        // The mileage cell was checked by CellValidating as a non-negative float;
+                        // it is stored rounded to a whole number.
+                        cTmpRent.nowPath = Convert.ToInt32(Convert.ToSingle(GridCarList.Rows[i].Cells["当前里程"].Value));
                         al.Add(cTmpRent);
                     }
                     cCarCode = cCarRentManager.rCarCode;
@@ -644,8 +644,12 @@ namespace WeldeNix
                     cCarRentManager.rReturnDate = Convert.ToDateTime(daoTime + " " + daoHour + ":00:00");
                     rentEnd = cCarRentManager.rReturnDate.ToString();
                     // The deposit text must parse as a number. In manual mode the user may have
-                    // typed anything, or left it empty after a reset.
-                    cCarRentManager.rRentMoney = Convert.ToSingle(txtYaIinMoney.Text);
+                    // typed anything, or left it empty after a reset; then nothing is saved.
+                    if (!float.TryParse(txtYaIinMoney.Text, out cCarRentManager.rRentMoney))
+                    {
+                        gFormOption.userMessageBox("输入字符串有误，请重新输入!", "INFO");
+                        return;
+                    }
                     cCarRentManager.rPassMan = txtPeorle.Text;
                     cCarRentManager.rDealMan = txt_Dealer.Text;
                     cCarRentManager.rDriver = txt_Driver.Text;
@@ -726,10 +730,10 @@ namespace WeldeNix
             }
             else
             {
-                if (GridCarList.SelectedRows.Count > 0)
+                // iSelectRow is the last row index clicked. It is not moved after a removal, so a
+                // stale index past the end removes nothing.
+                if (GridCarList.SelectedRows.Count > 0 && iSelectRow < GridCarList.Rows.Count)
                 {
-                    // iSelectRow is the last row index clicked. It is not moved after a removal,
-                    // so it can point past the end on the next delete.
                     GridCarList.Rows.RemoveAt(iSelectRow);
                 }
             }
@@ -857,8 +861,7 @@ namespace WeldeNix
                                 isCanSave = true;
                             }
                         }
-                        // Setting yID marks this contract as made from a booking. A reset does not
-                        // clear it.
+                        // Setting yID marks this contract as made from a booking. A reset clears it.
                         yID = Convert.ToInt32(dt.Rows[0]["ID"]);
                         if (Convert.ToString(dt.Rows[0]["客户类型"]) == "客户")
                         {
@@ -1075,6 +1078,7 @@ namespace WeldeNix
                 btn_YanZheng.Visible = false;
                 isCanSave = false;
                 frmClient.cCliID = 0;
+                yID = 0;
             }
             else
             {
@@ -1101,6 +1105,7 @@ namespace WeldeNix
                 btn_YanZheng.Visible = false;
                 isCanSave = false;
                 frmClient.cCliID = 0;
+                yID = 0;
             }
         }
 

@@ -308,9 +308,10 @@ namespace WeldeNix
                             TreeNodesub.ImageIndex = 2;
                             TreeModel.Nodes[0].Nodes[strLastNodeName].Nodes[strNodeName].Nodes.Add(TreeNodesub);
                         }
-                        // strLastNodeName passes down unchanged, so grandchildren are added beside
-                        // their parent under the same second-level node.
-                        InitDataGridSub(ItemsubSub.DropDownItems[i], strLastNodeName, TreeNodesub.Name, 1);
+                        // strLastNodeName passes down unchanged, and below the second level so does
+                        // strNodeName, so grandchildren are added beside their parent under the same
+                        // second-level node.
+                        InitDataGridSub(ItemsubSub.DropDownItems[i], strLastNodeName, iFlag == 0 ? TreeNodesub.Name : strNodeName, 1);
                     }
                 }
             }

@@ -347,14 +347,14 @@ namespace WeldeNix {
             this.gridPrint.Cell(2, 1).Text = DateTime.Now.Year.ToString();
             this.gridPrint.Cell(2, 3).Text = DateTime.Now.Month.ToString();
             this.gridPrint.Cell(2, 5).Text = DateTime.Now.Day.ToString();
-            // The receipt number is built from the current time, using a 12-hour hour field.
-            this.gridPrint.Cell(2, 9).Text = DateTime.Now.ToString("yyyyMMddhhmmss");
+            // The receipt number is built from the current time, using a 24-hour hour field.
+            this.gridPrint.Cell(2, 9).Text = DateTime.Now.ToString("yyyyMMddHHmmss");
             this.gridPrint.Cell(3, 3).Text = this.txt_name.Text;
             this.gridPrint.Cell(4, 3).Text = tag;
             this.gridPrint.Cell(6, 9).Text = name + "元";
-            // The amount is converted with Convert.ToInt32, and its absolute value is written out
+            // The amount is converted with Convert.ToDecimal, and its absolute value is written out
             // in Chinese capital numerals.
-            this.gridPrint.Cell(5, 3).Text = gMoneyChineseWord.GetUpperMoney(Math.Abs(Convert.ToInt32(name)));
+            this.gridPrint.Cell(5, 3).Text = gMoneyChineseWord.GetUpperMoney(Math.Abs(Convert.ToDecimal(name)));
             // The operator name is taken from the first row of the logged-in user table.
             this.gridPrint.Cell(8, 9).Text = cCheckLogin.userTableList.Rows[0]["userName"].ToString();
         }

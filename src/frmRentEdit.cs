@@ -146,6 +146,7 @@ namespace WeldeNix
             txt_Reson.Enabled = false;
 
             groupI.Enabled = false;
+            bIsUseChecked = true;
 
             #region 操作员
             // The operator name comes from the first row of the login table, so a user must be
@@ -176,7 +177,8 @@ namespace WeldeNix
             #region 添加车辆信息
             // For a single-car rental the picked car replaces everything in the grid. For a
             // multi-car rental it is appended, and it is refused if its 车辆编号 already appears in a
-            // row. Only the first row of addTable is ever used.
+            // row. Only the first row of addTable is ever used, and an empty addTable changes
+            // nothing.
             if (rdoDcZulin.Checked)     // 单车租赁
             {
                 if (addTable.Rows.Count > 0)
@@ -199,7 +201,7 @@ namespace WeldeNix
                     GridCarList.Rows[index].Cells["车辆编号"].Value = Convert.ToInt32(addTable.Rows[0]["车辆编号"]);
                 }
             }
-            else
+            else if (addTable.Rows.Count > 0)
             {
                 // 检查是否已经添加进列表了
                 for (int k = 0; k <= GridCarList.Rows.Count - 1; k++)     // 比较
@@ -256,7 +258,7 @@ namespace WeldeNix
                     GridCarList.Rows[index].Cells["车辆编号"].Value = Convert.ToInt32(addTable.Rows[0]["车辆编号"]);
                 }
             }
-            else
+            else if (addTable.Rows.Count > 0)
             {
                 // 检查是否已经添加进列表了
                 for (int k = 0; k <= GridCarList.Rows.Count - 1; k++)     // 比较
@@ -293,7 +295,7 @@ namespace WeldeNix
             if (iSelectRow != -1)
             {
                 // 从DataGridView中移除指定行
-                if (GridCarList.SelectedRows.Count > 0)
+                if (GridCarList.SelectedRows.Count > 0 && iSelectRow < GridCarList.Rows.Count)
                     GridCarList.Rows.RemoveAt(iSelectRow);
             }
         }
@@ -408,8 +410,8 @@ namespace WeldeNix
                 cRentEditManager car = new cRentEditManager();
                 car.oneCar = Convert.ToInt32(GridCarList.Rows[i].Cells["车辆编号"].Value);
                 // 当前里程 is the only editable column, so this is the mileage staff typed for the
-                // car, not a value reread from storage.
-                car.nowPath = Convert.ToInt32(GridCarList.Rows[i].Cells["当前里程"].Value);
+                // car, not a value reread from storage, stored rounded to a whole number.
+                car.nowPath = Convert.ToInt32(Convert.ToSingle(GridCarList.Rows[i].Cells["当前里程"].Value));
                 newCarList.Add(car);
             }
             #endregion

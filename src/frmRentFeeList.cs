@@ -187,6 +187,7 @@ namespace WeldeNix
             }
             else
             {
+                dgvStockList.Rows.Clear();
                 gFormOption.userMessageBox("没有您要结算的合同信息，请检查后输入!", "INFO");
                 return;
             }

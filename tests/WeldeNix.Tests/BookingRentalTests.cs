@@ -65,9 +65,21 @@ namespace WeldeNix.Tests
                     Ui.Choose(Ui.Get<ComboBox>(form, "comZuLinModey"), "日租");
                     FindClient(form, "张三");
                     Ui.Get<RadioButton>(form, "rdoDuoCheZuLin").Checked = true;
+                    // The picker closed without a choice, as first after the start, adds no car.
+                    frmCarPrerent.cCarID = 0;
+                    dialogs.On<frmGetCarInfo>(f => f.Close());
+                    FindCar(form, "京A10001");
+                    Assert.Empty(cars.Rows.Cast<DataGridViewRow>());
+                    dialogs.On<frmGetCarInfo>(f => Ui.Pick(f, "车牌号", frmGetCarInfo.cCarCode));
                     FindCar(form, "京A10001");
                     FindCar(form, "京A10002");
                     Assert.Equal("8000", Ui.Get<TextBox>(form, "txtYaIinMoney").Text);
+                    // A typed deposit that is not a number is asked for again.
+                    Ui.Get<RadioButton>(form, "rdoSgLuRu").Checked = true;
+                    Ui.Get<TextBox>(form, "txtYaIinMoney").Text = "";
+                    Ui.Click(form, "btn_Ok");
+                    Assert.Equal("输入字符串有误，请重新输入!", dialogs.Last);
+                    Ui.Get<RadioButton>(form, "rdoZdJiSuan").Checked = true;
                     Ui.Click(form, "btn_Ok");
                     Assert.Equal("保存成功!", dialogs.Last);
 
@@ -90,8 +102,8 @@ namespace WeldeNix.Tests
             });
         }
 
-        [Fact]
-        public void RentalFromABookingTakesItsPlace()
+        /// <summary>A single-car booking of 京A10003 for 张三, as 车辆预租 saves it.</summary>
+        private static void Book()
         {
             frmCarPrerentManager booking = new frmCarPrerentManager();
             booking.strContrantID = "B0001";
@@ -108,18 +120,30 @@ namespace WeldeNix.Tests
             booking.strPartMent = 1;
             booking.strCaoZuoMent = 1;
             Assert.True(booking.cAdd_Save_EditCar("ADD", 0) > 0);
+        }
 
+        /// <summary>Opens 车辆出租 and loads the booking that Book made.</summary>
+        private static frmCarRent OpenBooking()
+        {
+            frmCarRent form = Ui.Open<frmCarRent>(Ui.Login("Soft", "soft123"), "mnuCarRent");
+            Ui.Choose(Ui.Get<ComboBox>(form, "com_ConCode"), "张三  " + DateTime.Now.ToString("yyyy-MM-dd"));
+            Ui.Click(form, "btn_Find");
+            return form;
+        }
+
+        [Fact]
+        public void RentalFromABookingTakesItsPlace()
+        {
+            Book();
             Ui.Run(() =>
             {
                 using (Dialogs dialogs = Pickers())
                 {
-                    frmCarRent form = Ui.Open<frmCarRent>(Ui.Login("Soft", "soft123"), "mnuCarRent");
-                    Ui.Choose(Ui.Get<ComboBox>(form, "com_ConCode"), "张三  " + DateTime.Now.ToString("yyyy-MM-dd"));
-                    Ui.Click(form, "btn_Find");
+                    frmCarRent form = OpenBooking();
                     DataGridView cars = Ui.Get<DataGridView>(form, "GridCarList");
                     Assert.Equal("京A10003", cars.Rows[0].Cells["车牌号"].Value);
                     Assert.Equal("日租", Ui.Get<ComboBox>(form, "comZuLinModey").Text);
-                    cars.Rows[0].Cells["当前里程"].Value = "30100";
+                    cars.Rows[0].Cells["当前里程"].Value = "30100.4";
                     Ui.Click(form, "btn_Ok");
                     Assert.Equal("保存成功!", dialogs.Last);
 
@@ -143,6 +167,28 @@ namespace WeldeNix.Tests
                     Assert.Equal("王经理", contract.Cell(34, 2).Text);
                 }
             });
+        }
+
+        [Fact]
+        public void BookingLoadedThenResetStaysBooked()
+        {
+            Book();
+            Ui.Run(() =>
+            {
+                using (Dialogs dialogs = Pickers())
+                {
+                    frmCarRent form = OpenBooking();
+                    Ui.Click(form, "btn_Reaver");
+                    Ui.Choose(Ui.Get<ComboBox>(form, "comZuLinModey"), "日租");
+                    Ui.Get<RadioButton>(form, "rdoPtClient").Checked = true;
+                    FindClient(form, "张三");
+                    FindCar(form, "京A10001");
+                    Ui.Click(form, "btn_Ok");
+                    Assert.Equal("保存成功!", dialogs.Last);
+                }
+            });
+            Assert.Equal("1", Db.Value("SELECT 车辆编号 FROM 车辆出租"));
+            Assert.Equal("3", Db.Value("SELECT 车辆编号 FROM 车辆预租"));
         }
 
         [Fact]
@@ -187,6 +233,15 @@ namespace WeldeNix.Tests
                     Assert.Equal(7000m, rental["押金"]);
                     Assert.Equal("umbrella、", rental["附带信息"]);
                     Assert.Equal("2", Db.Value("SELECT COUNT(*) FROM 车辆档案 WHERE 状态='出租' AND 车辆编号 IN (1,4)"));
+
+                    // The last car picked is now rented: the picker closed without a choice adds
+                    // no car.
+                    Ui.Click(form, "btn_Reaver");
+                    dialogs.On<frmGetCarInfo>(f => f.Close());
+                    Ui.Choose(Ui.Get<ComboBox>(form, "comZuLinModey"), "月租");
+                    Ui.Get<RadioButton>(form, "rdoDuoCheZuLin").Checked = true;
+                    FindCar(form, "京A10002");
+                    Assert.Empty(Ui.Get<DataGridView>(form, "GridCarList").Rows.Cast<DataGridViewRow>());
                 }
             });
         }
@@ -215,9 +270,15 @@ namespace WeldeNix.Tests
                     Ui.Click(form, "btn_YanZheng");
                     Assert.Equal("该客户已通过身份验证!", dialogs.Last);
                     Assert.Equal("已验证", Db.Value("SELECT 是否验证 FROM 客户档案 WHERE ID=2"));
+                    // A typed deposit left empty is asked for again.
+                    Ui.Get<RadioButton>(form, "rdoSgLuRu").Checked = true;
+                    Ui.Get<TextBox>(form, "txtYaIinMoney").Text = "";
+                    Ui.Click(form, "btn_Ok");
+                    Assert.Equal("输入字符串有误，请重新输入!", dialogs.Last);
+                    Ui.Get<TextBox>(form, "txtYaIinMoney").Text = "1000";
                     Ui.Click(form, "btn_Ok");
                     Assert.Equal("保存成功!", dialogs.Last);
-                    Assert.Equal("2", Db.Value("SELECT 客户编号 FROM 车辆出租"));
+                    Assert.Equal("2|1000.00", Db.Value("SELECT CONCAT(客户编号,'|',押金) FROM 车辆出租"));
                 }
             });
         }
@@ -246,10 +307,13 @@ namespace WeldeNix.Tests
                     Ui.Get<RadioButton>(form, "rdoZdJiSuan").Checked = true;
                     Assert.Equal("11000", deposit.Text);
 
-                    // Removing a car recomputes the sum from the cars left.
-                    Ui.ClickCell(Ui.Get<DataGridView>(form, "GridCarList"), 0, "车牌号");
+                    // Removing a car recomputes the sum from the cars left; a second delete after
+                    // the last row went removes nothing more.
+                    Ui.ClickCell(Ui.Get<DataGridView>(form, "GridCarList"), 1, "车牌号");
                     Ui.Click(form, "btn_CarClear");
-                    Assert.Equal("6000", deposit.Text);
+                    Assert.Equal("5000", deposit.Text);
+                    Ui.Click(form, "btn_CarClear");
+                    Assert.Equal("5000", deposit.Text);
                 }
             });
         }
@@ -283,10 +347,7 @@ namespace WeldeNix.Tests
 
                     // A mileage that is not a number stays in the cell with the row's error.
                     DataGridView cars = Ui.Get<DataGridView>(form, "GridCarList");
-                    cars.CurrentCell = cars.Rows[0].Cells["当前里程"];
-                    Assert.True(cars.BeginEdit(true));
-                    cars.EditingControl.Text = "abc";
-                    cars.CurrentCell = cars.Rows[0].Cells["车牌号"];
+                    Ui.TypeInCell(cars, 0, "当前里程", "abc");
                     Assert.Equal("用户输入的数据类型错误", cars.Rows[0].ErrorText);
 
                     FindClient(form, "张三");

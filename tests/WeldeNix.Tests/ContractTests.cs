@@ -69,6 +69,11 @@ namespace WeldeNix.Tests
                     Assert.Equal("请选择车辆!", dialogs.Last);
                     Ui.Get<TextBox>(form, "txtCarCode").Text = "京A10002";
                     Ui.Click(form, "btn_CarFind");
+                    // A mileage that is not a number is refused; one with decimals is rounded.
+                    DataGridView cars = Ui.Get<DataGridView>(form, "GridCarList");
+                    Ui.TypeInCell(cars, 0, "当前里程", "abc");
+                    Assert.Equal("用户输入的数据类型错误", cars.Rows[0].ErrorText);
+                    Ui.TypeInCell(cars, 0, "当前里程", "8050.6");
                     Ui.Get<DateTimePicker>(form, "date_Change").Value = DateTime.Today;
                     Ui.Get<TextBox>(form, "txt_Reson").Text = "空调故障";
                     Ui.Click(form, "button2");
@@ -78,7 +83,7 @@ namespace WeldeNix.Tests
             // Changed on the rental day, the contract itself takes the new car.
             Assert.Equal("2|京A10002|未结算", Db.Value("SELECT CONCAT(车辆编号,'|',车牌号,'|',状态) FROM 车辆出租 WHERE ID=" + id));
             Assert.Equal("待租", Db.Value("SELECT 状态 FROM 车辆档案 WHERE 车辆编号=1"));
-            Assert.Equal("出租", Db.Value("SELECT 状态 FROM 车辆档案 WHERE 车辆编号=2"));
+            Assert.Equal("出租|8051", Db.Value("SELECT CONCAT(状态,'|',里程) FROM 车辆档案 WHERE 车辆编号=2"));
             Assert.Equal(id + "|京A10001|京A10002|空调故障", Db.Value("SELECT CONCAT(rID,'|',oldID,'|',newID,'|',changeReson) FROM tbl_ChangeCar"));
             Assert.Equal("京A10002", cFindListManager.CarChangeDetailed("").Rows[0]["现车牌号"]);
         }
@@ -96,6 +101,13 @@ namespace WeldeNix.Tests
                     FindContract(form, "张三  京A10001");
                     Ui.Get<CheckBox>(form, "check_Change").Checked = true;
                     Ui.Get<RadioButton>(form, "rdoDuoCheZuLin").Checked = true;
+                    // The picker closed without a choice adds no car.
+                    dialogs.On<frmGetCarInfo>(f => f.Close());
+                    Ui.Get<TextBox>(form, "txtCarCode").Text = "京A10003";
+                    Ui.Click(form, "btn_CarFind");
+                    Ui.Click(form, "btn_CarOk");
+                    Assert.Empty(Ui.Get<DataGridView>(form, "GridCarList").Rows.Cast<DataGridViewRow>());
+                    dialogs.On<frmGetCarInfo>(f => Ui.Pick(f, "车牌号", frmGetCarInfo.cCarCode));
                     foreach (string plate in new[] { "京A10003", "京A10004", "京A10003" })
                     {
                         Ui.Get<TextBox>(form, "txtCarCode").Text = plate;
@@ -133,7 +145,7 @@ namespace WeldeNix.Tests
                     Assert.Equal("600", Ui.Get<TextBox>(form, "txt_allMoney").Text);
                     Assert.Equal("600", Ui.Get<TextBox>(form, "txt_allNoMoney").Text);
 
-                    SetText(form, "this_ShouYaJin", "3000");
+                    SetText(form, "this_ShouYaJin", "3000.5");
                     SetText(form, "txt_thisMoney", "500");
                     Ui.Click(form, "btn_Check");
                     Assert.Equal("保存成功!", dialogs.Last);
@@ -144,8 +156,8 @@ namespace WeldeNix.Tests
                     FlexCell.Grid receipt = Ui.Get<FlexCell.Grid>(form, "gridPrint");
                     Assert.Equal("张三", receipt.Cell(3, 3).Text);
                     Assert.Equal("押金", receipt.Cell(4, 3).Text);
-                    Assert.Equal("3000元", receipt.Cell(6, 9).Text);
-                    Assert.Equal(gMoneyChineseWord.GetUpperMoney(3000), receipt.Cell(5, 3).Text);
+                    Assert.Equal("3000.5元", receipt.Cell(6, 9).Text);
+                    Assert.Equal("叁仟元伍角", receipt.Cell(5, 3).Text);
 
                     FindContract(form, "张三  京A10001");
                     Assert.Equal("3000", Ui.Get<TextBox>(form, "txt_shouYaJin").Text);
@@ -159,7 +171,7 @@ namespace WeldeNix.Tests
                     Assert.Equal("该用户未进行还车，不允许退押金!", dialogs.Last);
                 }
             });
-            Assert.Equal(id + "|3000.00|0.00|0.00|500.00", Db.Value("SELECT CONCAT(rID,'|',shouYajin,'|',yaJinZhuan,'|',tuiYaJin,'|',payMoney) FROM tbl_PayMoney"));
+            Assert.Equal(id + "|3000.50|0.00|0.00|500.00", Db.Value("SELECT CONCAT(rID,'|',shouYajin,'|',yaJinZhuan,'|',tuiYaJin,'|',payMoney) FROM tbl_PayMoney"));
             Assert.Equal("未结算", Db.Value("SELECT 状态 FROM 车辆出租 WHERE ID=" + id));
         }
 

@@ -167,6 +167,15 @@ namespace WeldeNix.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Types text into a cell of a grid, then moves to the row's 车牌号 cell, which ends the edit.</summary>
+        public static void TypeInCell(DataGridView grid, int row, string column, string text)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[column];
+            Assert.True(grid.IsCurrentCellInEditMode || grid.BeginEdit(true));
+            grid.EditingControl.Text = text;
+            grid.CurrentCell = grid.Rows[row].Cells["车牌号"];
+        }
+
         /// <summary>
         /// Clicks cell (row, col) of a FlexCell grid; for a text cell, types text into the editor
         /// that opens and clicks the header row, which ends the edit.

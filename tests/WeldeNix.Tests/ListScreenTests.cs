@@ -78,6 +78,13 @@ namespace WeldeNix.Tests
                     DataGridViewRow again = cars.Rows.Cast<DataGridViewRow>().Single();
                     Assert.Equal("京A10001", again.Cells["车牌号"].Value);
                     Assert.Equal(DateTime.Today, Convert.ToDateTime(again.Cells[4].Value));
+
+                    // Once no car is due, the saved rows leave the list.
+                    Raise(cars, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
+                    month.SetDate(next);
+                    Raise(month, "OnDateSelected", new DateRangeEventArgs(next, next));
+                    Ui.Click(form, "btn_Ok");
+                    Assert.Empty(cars.Rows.Cast<DataGridViewRow>());
                 }
             });
             Assert.Equal(due + "|" + next.ToString("yyyy-MM-dd"), Db.Value("SELECT CONCAT(DATE_FORMAT(上次验车,'%Y-%m-%d'),'|',DATE_FORMAT(下次验车,'%Y-%m-%d')) FROM 车辆档案 WHERE 车辆编号=3"));

@@ -57,18 +57,25 @@ namespace WeldeNix.Tests
             {
                 using (Dialogs dialogs = new Dialogs())
                 {
-                    frmModelLimit form = Ui.Open<frmModelLimit>(Ui.Login("Soft", "soft123"), "mnuModelLimit");
+                    frmMain main = Ui.Login("Soft", "soft123");
+                    // A fourth menu level sits beside its parent under the second-level node.
+                    ToolStripMenuItem deposit = Ui.Get<ToolStripMenuItem>(main, "mnuYaJinDaoQi");
+                    deposit.DropDownItems.Add(new ToolStripMenuItem("押金明细") { Tag = "R20101" });
+                    frmModelLimit form = Ui.Open<frmModelLimit>(main, "mnuModelLimit");
                     TreeView tree = Ui.Get<TreeView>(form, "TreeModel");
+                    Assert.Equal("押金明细", tree.Nodes[0].Nodes["TM03"].Nodes["TR2"].Nodes["TR20101"].Text);
+                    deposit.DropDownItems.Clear();
                     TreeNode rent = tree.Nodes[0].Nodes["TM01"].Nodes["TM0102"];
                     Assert.Equal("车辆出租", rent.Text);
                     Assert.NotNull(tree.Nodes[0].Nodes["TM03"].Nodes["TR2"].Nodes["TR201"]);
                     tree.SelectedNode = rent;
                     Application.DoEvents();
 
-                    // Every user the query returns has a row below the header.
+                    // Every user the query returns has a row below the header; the system admin
+                    // account is not listed.
                     FlexCell.Grid grid = Ui.Get<FlexCell.Grid>(form, "GridUser");
                     string[] users = Enumerable.Range(1, grid.Rows - 1).Select(r => grid.Cell(r, 2).Text).OrderBy(u => u).ToArray();
-                    Assert.Equal(new[] { "0001", "0002", "Soft" }, users);
+                    Assert.Equal(new[] { "0001", "0002" }, users);
                     int staff = Enumerable.Range(1, grid.Rows - 1).Single(r => grid.Cell(r, 2).Text == "0001");
                     int other = Enumerable.Range(1, grid.Rows - 1).Single(r => grid.Cell(r, 2).Text == "0002");
                     Assert.Equal("0", grid.Cell(staff, 4).Text);
@@ -153,6 +160,7 @@ namespace WeldeNix.Tests
                 }
             });
             Assert.Equal("ZD/BJCY|北京朝阳|010-88886666", Db.Value("SELECT CONCAT_WS('|',groupEnCode,groupFullServerName,groupTel) FROM tbl_Group"));
+            Assert.Equal(new[] { "总店" }, Db.Column(cGroupEntity.cGroupEntity_DataTable("总"), "groupShortName"));
         }
     }
 }
