@@ -31,10 +31,8 @@ namespace WeldeNix
             try
             {
                 RegistryKey mKey = Registry.CurrentUser;
-                // CreateSubKey makes sure the key exists before OpenSubKey, which would otherwise
-                // return null.
-                mKey.CreateSubKey("Software\\Microsoft\\Windows\\WeldeNix").Close();
-                using (RegistryKey mSoft = mKey.OpenSubKey("Software\\Microsoft\\Windows\\WeldeNix", true))
+                // CreateSubKey opens the key for writing, creating it first when it is missing.
+                using (RegistryKey mSoft = mKey.CreateSubKey("Software\\Microsoft\\Windows\\WeldeNix"))
                 {
                     // Errors are silently ignored, so a failed write leaves the old value in place.
                     mSoft.SetValue(lpName, lpKey);
