@@ -47,15 +47,15 @@ using FlexCell;
             // The "‖" mark separates the statements that gRunSQLTransactionRetrunMaxID runs as one
             // transaction, so the insert, the repair flag and the vehicle update succeed or fail
             // together.
-            strsql += "‖".ToString();
+            strsql += "‖";
             strsql += " UPDATE tbl_RepairInfo SET iFlag=1 WHERE pID=" + manager.pID;
-            strsql += "‖".ToString();
+            strsql += "‖";
             // The vehicle is found through the repair record's cID, so the pID must match an
             // existing tbl_RepairInfo row or no vehicle is set to 待租 and counted.
             strsql += "update 车辆档案 set 状态='待租',出险次数=出险次数+1 WHERE 车辆编号=(SELECT cID FROM tbl_RepairInfo WHERE pID=" + manager.pID + ")";
             // The returned ID is the largest 登记编号, which is taken as the new entry only if no
             // other insert lands between.
-            strsql += "‖".ToString() + " select MAX(登记编号) As ID FROM 事故登记";
+            strsql += "‖" + " select MAX(登记编号) As ID FROM 事故登记";
             return gDb.gRunSQLTransactionRetrunMaxID(strsql);
         }
         
@@ -69,7 +69,7 @@ using FlexCell;
             strsql += "UPDATE 事故登记 SET 登记日期='" + manager.inDate + "',事发日期='" + manager.happenDate + "',事发地点='" + Esc(manager.faPlace) + "',肇事人='" + Esc(manager.zhaoMan) + "',事故描述='" + Esc(manager.descripe) + "',";
             strsql += " 车损费=" + manager.sunFee + ",赔偿金=" + manager.peiFee + ",罚款金额=" + manager.faFee + ",其他费用=" + manager.otherFee + ",损失总额=" + manager.allFee + ",";
             strsql += " 保险赔偿=" + manager.baoJin + ",保外差额=" + manager.baoCha + ",备注='" + Esc(manager.reMark) + "',处理结果='" + Esc(manager.dealResult) + "' WHERE 登记编号=" + bID;
-            strsql += "‖".ToString() + " select MAX(登记编号) As ID FROM 事故登记";
+            strsql += "‖" + " select MAX(登记编号) As ID FROM 事故登记";
             return gDb.gRunSQLTransactionRetrunMaxID(strsql);
         }
 
@@ -95,16 +95,16 @@ using FlexCell;
         public int DeleteProInfo(int bID, int carID, int pID)
         {
             string strsql = "DELETE FROM 事故登记 WHERE 登记编号=" + bID;
-            strsql += "‖".ToString();
+            strsql += "‖";
             // Undoes AddProInfo: the count drops by one and the state goes back to 维修, so a
             // vehicle never added through AddProInfo can fall below zero.
             strsql += " UPDATE 车辆档案 SET 出险次数=出险次数-1,状态='维修' WHERE 车辆编号=" + carID;
-            strsql += "‖".ToString();
+            strsql += "‖";
             // Setting iFlag back to 0 lets getCarCode list this repair record again.
             strsql += "update tbl_RepairInfo set iFlag=0 WHERE pID=" + pID;
             // This returns the largest vehicle number, not the deleted entry, so callers can use
             // it only as a success sign.
-            strsql += "‖".ToString() + " select MAX(车辆编号) As ID FROM 车辆档案";
+            strsql += "‖" + " select MAX(车辆编号) As ID FROM 车辆档案";
             return gDb.gRunSQLTransactionRetrunMaxID(strsql);
         }
         /// <summary>

@@ -39,7 +39,7 @@ namespace WeldeNix
 
             // Callers get the highest 登记编号 after the statement runs, not necessarily the affected
             // row's id.
-            strSql = strSql + gDataBaseOption.gStrSplitSQLToGoBeyond.ToString() + " select MAX(登记编号) As ID FROM 加油登记";
+            strSql = strSql + gSystemInfo.gArrSplit + " select MAX(登记编号) As ID FROM 加油登记";
 
             return gDb.gRunSQLTransactionRetrunMaxID(strSql);
         }
@@ -54,7 +54,7 @@ namespace WeldeNix
             strSql+="UPDATE 加油登记 SET 燃油类型='" + SqlText(manager.oilType) + "',加油量=" + manager.oilCount + ",油料单价=" + manager.oilPrice + ",总费用=" + manager.allFee + ",";
             strSql += " 登记日期='" + manager.inDate + "',加油日期='" + manager.addDate + "',备注='" + SqlText(manager.reMark) + "',负责人='" + SqlText(manager.aboutMan) + "',操作员='" + SqlText(manager.dealMan) + "' WHERE 登记编号="+bID;
 
-            strSql = strSql + gDataBaseOption.gStrSplitSQLToGoBeyond.ToString() + " select MAX(登记编号) As ID FROM 加油登记";
+            strSql = strSql + gSystemInfo.gArrSplit + " select MAX(登记编号) As ID FROM 加油登记";
 
             return gDb.gRunSQLTransactionRetrunMaxID(strSql);
         }
@@ -73,7 +73,7 @@ namespace WeldeNix
             strSql = "DELETE FROM 加油登记 WHERE 登记编号=" + bID;
 
             // After a delete this returns the largest remaining id, or 0 when none remain.
-            strSql = strSql + gDataBaseOption.gStrSplitSQLToGoBeyond.ToString() + " select MAX(登记编号) As ID FROM 加油登记";
+            strSql = strSql + gSystemInfo.gArrSplit + " select MAX(登记编号) As ID FROM 加油登记";
 
             int maxID = gDb.gRunSQLTransactionRetrunMaxID(strSql);
 

@@ -96,11 +96,11 @@ namespace WeldeNix
                     strSql += " VALUES ('" + SqlText(cConCode) + "'," + cCliCode + ",'" + SqlText(bID) + "','" + SqlText(cCliType) + "','" + SqlText(cCarCode) + "','" + SqlText(cRentType) + "','" + SqlText(cRentModel) + "','" + cCancelDate + "','" + cRentDate + "','" + cReturnDate + "'," + cRentMoney + ",'" + SqlText(cDealMan) + "','" + SqlText(cPassMan) + "')";
                     // With one id the equality test works; more than one id here yields invalid
                     // SQL, which is why DUO uses IN instead.
-                    strSql = strSql + gDataBaseOption.gStrSplitSQLToGoBeyond.ToString() + " UPDATE 车辆档案 SET 状态='待租' WHERE 车辆编号=" + SqlIdList(bID);
-                    strSql = strSql + gDataBaseOption.gStrSplitSQLToGoBeyond.ToString() + " DELETE FROM 车辆预租  WHERE ID=" + yID;
+                    strSql = strSql + gSystemInfo.gArrSplit + " UPDATE 车辆档案 SET 状态='待租' WHERE 车辆编号=" + SqlIdList(bID);
+                    strSql = strSql + gSystemInfo.gArrSplit + " DELETE FROM 车辆预租  WHERE ID=" + yID;
                     // The returned id is the highest cancellation id at that moment, taken to be
                     // the row just inserted.
-                    strSql = strSql + gDataBaseOption.gStrSplitSQLToGoBeyond.ToString() + " select MAX(ID) As iCarID FROM 预租撤消";
+                    strSql = strSql + gSystemInfo.gArrSplit + " select MAX(ID) As iCarID FROM 预租撤消";
                     oMaxIDNum = a.gRunSQLTransactionRetrunMaxID(strSql);
                     #endregion
                     break;
@@ -108,9 +108,9 @@ namespace WeldeNix
                     #region 多租
                     strSql += " INSERT INTO 预租撤消 (合同号,客户编号,车辆编号,客户类型,车牌号,租赁类型,租赁模式,撤消日期,租车时间,还车时间,押金,操作员,经手人) ";
                     strSql += " VALUES ('" + SqlText(cConCode) + "'," + cCliCode + ",'" + SqlText(bID) + "','" + SqlText(cCliType) + "','" + SqlText(cCarCode) + "','" + SqlText(cRentType) + "','" + SqlText(cRentModel) + "','" + cCancelDate + "','" + cRentDate + "','" + cReturnDate + "'," + cRentMoney + ",'" + SqlText(cDealMan) + "','" + SqlText(cPassMan) + "')";
-                    strSql = strSql + gDataBaseOption.gStrSplitSQLToGoBeyond.ToString() + " UPDATE 车辆档案 SET 状态='待租' WHERE 车辆编号 in(" + SqlIdList(bID) + ")";
-                    strSql = strSql + gDataBaseOption.gStrSplitSQLToGoBeyond.ToString() + " DELETE FROM 车辆预租  WHERE ID=" + yID;
-                    strSql = strSql + gDataBaseOption.gStrSplitSQLToGoBeyond.ToString() + " select MAX(ID) As iCarID FROM 预租撤消";
+                    strSql = strSql + gSystemInfo.gArrSplit + " UPDATE 车辆档案 SET 状态='待租' WHERE 车辆编号 in(" + SqlIdList(bID) + ")";
+                    strSql = strSql + gSystemInfo.gArrSplit + " DELETE FROM 车辆预租  WHERE ID=" + yID;
+                    strSql = strSql + gSystemInfo.gArrSplit + " select MAX(ID) As iCarID FROM 预租撤消";
                     oMaxIDNum = a.gRunSQLTransactionRetrunMaxID(strSql);
                     #endregion
                     break;

@@ -34,7 +34,7 @@ namespace WeldeNix
                 ccCCM = ((cCarCheckManager)list[i]);
                 sqlInfo += " UPDATE 车辆档案 SET 上次验车='" + ccCCM.thisDate + "',下次验车='" + ccCCM.nextDate + "'";
                 sqlInfo += " WHERE 1=1 And 车辆编号=" + ccCCM.carID + "";
-                sqlInfo += gDataBaseOption.gArrSplit_Char;
+                sqlInfo += gSystemInfo.gArrSplit;
             }
             sqlInfo += " select MAX(车辆编号) As id FROM 车辆档案";
             return gdb.gRunSQLTransactionRetrunMaxID(sqlInfo);

@@ -74,7 +74,7 @@ namespace WeldeNix
             //修改还车时间
             strInsert += @" UPDATE 车辆出租 SET 还车时间='" + manager.returnDate + "' WHERE ID=" + manager.zuId + "";
             //返回车辆出租ID
-            strInsert += "‖".ToString() + " select ID As iCarID FROM 车辆出租 WHERE ID=" + manager.zuId;
+            strInsert += "‖" + " select ID As iCarID FROM 车辆出租 WHERE ID=" + manager.zuId;
             result = godb.gRunSQLTransactionRetrunMaxID(strInsert);
             return result;
         }

@@ -120,7 +120,7 @@ namespace WeldeNix
                     sSQLLogin += EscapeSql(rAssCarNum) + "','" + EscapeSql(rAssPhone) + "','" + EscapeSql(rAssUnit) + "','" + EscapeSql(rRemark) + "','" + (rIsStage ? "true" : "false") + "','" + EscapeSql(rDriver) + "','" + EscapeSql(rDealMan) + "','" + EscapeSql(rCarBreak) + "','" + EscapeSql(rCarAdd) + "')";
                     // "‖" separates the statements that run as one transaction; every statement
                     // except the last is followed by it.
-                    sSQLLogin = sSQLLogin + "‖".ToString();
+                    sSQLLogin = sSQLLogin + "‖";
                     for (int i = 0; i < list.Count; i++)
                     {
                         cCarRentManager oclass = new cCarRentManager();
@@ -128,19 +128,19 @@ namespace WeldeNix
                         // InvalidCastException.
                         oclass = (cCarRentManager)list[i];
                         sSQLLogin = sSQLLogin + " UPDATE  车辆档案 SET 里程=" + oclass.nowPath + " WHERE 车辆编号=" + oclass.oneCar;
-                        sSQLLogin = sSQLLogin + "‖".ToString();
+                        sSQLLogin = sSQLLogin + "‖";
                     }
                     sSQLLogin = sSQLLogin + " UPDATE 车辆档案 SET 状态='出租' WHERE 车辆编号 IN (" + ToIdList(rCarID) + ")";
-                    sSQLLogin = sSQLLogin + "‖".ToString();
+                    sSQLLogin = sSQLLogin + "‖";
                     // Advances contract counter 1001 inside the same transaction that stores
                     // rConCode.
                     sSQLLogin += "UPDATE tbl_AutoCode SET cCodeID = cCodeID + 1 WHERE cCode=1001";
-                    sSQLLogin = sSQLLogin + "‖".ToString();
+                    sSQLLogin = sSQLLogin + "‖";
                     // The reservation row is removed in the same transaction, so it cannot be
                     // turned into a rental twice.
                     sSQLLogin = sSQLLogin + " DELETE FROM 车辆预租  WHERE ID=" + yID;
                     // Returns the highest rental ID, taken as the ID of the new rental.
-                    sSQLLogin = sSQLLogin + "‖".ToString() + " select MAX(ID) As iCarID FROM 车辆出租";
+                    sSQLLogin = sSQLLogin + "‖" + " select MAX(ID) As iCarID FROM 车辆出租";
                     iCarReturnID = iDelClientInfoControl.gRunSQLTransactionRetrunMaxID(sSQLLogin);
                     break;
             }

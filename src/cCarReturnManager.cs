@@ -137,16 +137,16 @@ namespace WeldeNix
             varCommand = " UPDATE 车辆出租 SET 实际还车时间='" + manager.rReturnDate + "',状态='" + (manager.rState ?? "").Replace("'", "''") + "' WHERE ID=" + manager.zID + "";
             // The ‖ marks statement boundaries; gRunSQLTransactionRetrunMaxID runs the pieces in
             // order as one transaction, so contract, cars and return record change together.
-            varCommand += "‖".ToString();
+            varCommand += "‖";
             //第二步更改车辆状态
             varCommand += " UPDATE 车辆档案 SET 状态='待租',cGroupID=" + Convert.ToInt32(cCheckLogin.userTableList.Rows[0]["cGroupID"].ToString()) + " WHERE 车辆编号 IN (" + toIdList(manager.rCarID) + ")";
-            varCommand += "‖".ToString();
+            varCommand += "‖";
             varCommand += "INSERT INTO tbl_CarReturn (zID,rentMoney,serMoney,lossMoney,weiMoney,outMoney,freeMoney,accMoney,returnDate,reMark) VALUES ";
             varCommand += " (" + manager.zID + ","+manager.rSumMoney + "," + manager.serMoney + "," + manager.lossMoney + "," + manager.weiMoney + ",";
             varCommand += manager.rMoreMoeny + "," + manager.freeMoney + "," + manager.accMoney + ",'" + manager.rReturnDate + "','"+(manager.reMark ?? "").Replace("'", "''")+"')";
             // This must stay the last piece, because its result is the value returned. It is the
             // highest contract ID, not the ID of the return row just inserted.
-            varCommand = varCommand + "‖".ToString() + " select MAX(ID) As iCarID FROM 车辆出租";
+            varCommand = varCommand + "‖" + " select MAX(ID) As iCarID FROM 车辆出租";
             iCarID = Data.gRunSQLTransactionRetrunMaxID(varCommand);
             return iCarID;
         }

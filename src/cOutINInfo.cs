@@ -78,10 +78,10 @@ namespace WeldeNix
             // current culture.
             sqlStr += " " + outInfo.CGroupID + ",'" + gSystemInfo.gSqlText(outInfo.OType) + "','" + gSystemInfo.gSqlText(outInfo.OItem) + "'," + outInfo.OMoney + ",'" + gSystemInfo.gSqlText(outInfo.OMan) + "'";
             sqlStr += ",'" + outInfo.ODate + "','" + gSystemInfo.gSqlText(outInfo.OMark) + "')";
-            // The statements are joined with gArrSplit_Char and run as one batch; the trailing
+            // The statements are joined with gSystemInfo.gArrSplit and run as one batch; the trailing
             // SELECT makes the returned value the largest oID, which is taken as the new row's ID
             // only while no other insert lands between them.
-            sqlStr += gDataBaseOption.gArrSplit_Char + " select MAX(oID) As oID FROM tb_OutIn";
+            sqlStr += gSystemInfo.gArrSplit + " select MAX(oID) As oID FROM tb_OutIn";
             return gDb.gRunSQLTransactionRetrunMaxID(sqlStr);
         }
         /// <summary>
@@ -104,7 +104,7 @@ namespace WeldeNix
 			string sqlStr=string.Empty;
             sqlStr +="UPDATE tb_OutIn SET [cGroupID]="+outInfo.CGroupID+",[oType]='"+gSystemInfo.gSqlText(outInfo.OType)+"',[oItem]='"+gSystemInfo.gSqlText(outInfo.OItem)+"',[oMoney]="+outInfo.OMoney+",[oMark]='"+gSystemInfo.gSqlText(outInfo.OMark)+"',";
             sqlStr += " [oMan]='" + gSystemInfo.gSqlText(outInfo.OMan) +  "',[oDate]='" + outInfo.ODate + "' WHERE [oID]="+oID;
-            sqlStr += gDataBaseOption.gArrSplit_Char + " select MAX(oID) As oID FROM tb_OutIn";
+            sqlStr += gSystemInfo.gArrSplit + " select MAX(oID) As oID FROM tb_OutIn";
             return gDb.gRunSQLTransactionRetrunMaxID(sqlStr);
 		}
         /// <summary>
@@ -126,7 +126,7 @@ namespace WeldeNix
         public int DeleteOutIn(int oID)
         {
             string sqlStr = "DELETE FROM tb_OutIn WHERE [oID]=" + oID + "";
-            sqlStr += gDataBaseOption.gArrSplit_Char + " select MAX(oID) As oID FROM tb_OutIn";
+            sqlStr += gSystemInfo.gArrSplit + " select MAX(oID) As oID FROM tb_OutIn";
             return gDb.gRunSQLTransactionRetrunMaxID(sqlStr);
         }
 

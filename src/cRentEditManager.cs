@@ -78,7 +78,7 @@ namespace WeldeNix
                         // "‖" separates the statements that gRunSQLTransactionRetrunMaxID runs as
                         // one transaction, so every statement must be followed by it except the
                         // last.
-                        sSQLLogin = sSQLLogin + "‖".ToString();
+                        sSQLLogin = sSQLLogin + "‖";
                     }
                     else
                     {
@@ -89,15 +89,15 @@ namespace WeldeNix
                         // row and takes a fresh contract number from getConCode("1001"); a.Rows[0]
                         // assumes zID exists, otherwise this throws before anything runs.
                         sSQLLogin += " VALUES (" + Convert.ToInt32(a.Rows[0]["cGroupID"].ToString()) + ",'" + gFormOption.getConCode("1001") + "','" + EscapeSql(a.Rows[0]["客户编号"].ToString()) + "','" + EscapeSql(rCarID) + "','" + EscapeSql(a.Rows[0]["客户类型"].ToString()) + "','" + EscapeSql(rCarCode) + "','" + EscapeSql(rRentType) + "','" + EscapeSql(a.Rows[0]["租赁模式"].ToString()) + "','" + changeDate + "','" + changeDate + "','" + EscapeSql(a.Rows[0]["还车时间"].ToString()) + "'," + Convert.ToSingle(a.Rows[0]["押金"].ToString()) + ",'" + EscapeSql(rDealMan) + "','" + EscapeSql(a.Rows[0]["经手人"].ToString()) + "','" + EscapeSql(a.Rows[0]["司机"].ToString()) + "','" + EscapeSql(a.Rows[0]["状态"].ToString()) + "','" + EscapeSql(a.Rows[0]["担保人"].ToString()) + "','" + EscapeSql(a.Rows[0]["证件"].ToString()) + "','" + EscapeSql(a.Rows[0]["证件号码"].ToString()) + "','" + EscapeSql(a.Rows[0]["联系电话"].ToString()) + "','" + EscapeSql(a.Rows[0]["所属单位"].ToString()) + "','" + EscapeSql(rRemark) + "','" + EscapeSql(a.Rows[0]["分期结算"].ToString()) + "','" + EscapeSql(rCarBreak) + "','" + EscapeSql(rCarAdd) + "') ";
-                        sSQLLogin = sSQLLogin + "‖".ToString();
+                        sSQLLogin = sSQLLogin + "‖";
                         // Advances counter 1001 in the same batch, so the next getConCode call
                         // does not hand out the same contract number again.
                         sSQLLogin += "UPDATE tbl_AutoCode SET cCodeID = cCodeID + 1 WHERE cCode=1001";
 
-                        sSQLLogin = sSQLLogin + "‖".ToString();
+                        sSQLLogin = sSQLLogin + "‖";
                         //将上个出租档案结算
                         sSQLLogin = sSQLLogin + " UPDATE  车辆出租 SET 实际还车时间='" + changeDate + "',还车时间='" + changeDate + "',状态='换车',押金=0 WHERE ID=" + zID;
-                        sSQLLogin = sSQLLogin + "‖".ToString();
+                        sSQLLogin = sSQLLogin + "‖";
                     }
 
                     #region 更新车辆档案里程
@@ -108,14 +108,14 @@ namespace WeldeNix
                         cRentEditManager oclass = new cRentEditManager();
                         oclass = (cRentEditManager)list[i];
                         sSQLLogin = sSQLLogin + " UPDATE  车辆档案 SET 里程=" + oclass.nowPath + " WHERE 车辆编号=" + oclass.oneCar;
-                        sSQLLogin = sSQLLogin + "‖".ToString();
+                        sSQLLogin = sSQLLogin + "‖";
                     }
                     #endregion
 
                     // Cars in iCarID are freed first and rCarID set to rented afterwards, so a car
                     // in both lists ends up rented.
                     sSQLLogin = sSQLLogin + " UPDATE 车辆档案 SET 状态='待租' WHERE 车辆编号 IN (" + ToIdList(iCarID) + ")";
-                    sSQLLogin = sSQLLogin + "‖".ToString();
+                    sSQLLogin = sSQLLogin + "‖";
                     sSQLLogin = sSQLLogin + " UPDATE 车辆档案 SET 状态='出租' WHERE 车辆编号 IN (" + ToIdList(rCarID) + ")";
 
                     // With the same cars, the batch returns the highest rental ID; otherwise it
@@ -123,14 +123,14 @@ namespace WeldeNix
                     // the return value depends on this branch.
                     if (rCarID == iCarID)
                     {
-                        sSQLLogin = sSQLLogin + "‖".ToString() + " select MAX(ID) As iCarID FROM 车辆出租";
+                        sSQLLogin = sSQLLogin + "‖" + " select MAX(ID) As iCarID FROM 车辆出租";
                     }
                     else
                     {
-                        sSQLLogin = sSQLLogin + "‖".ToString();
+                        sSQLLogin = sSQLLogin + "‖";
                         sSQLLogin += " INSERT INTO tbl_ChangeCar (rID,oldID,newID,changeDate,changeReson) VALUES (";
                         sSQLLogin += " " + zID + ",'" + EscapeSql(oldCarCode) + "','" + EscapeSql(rCarCode) + "','" + changeDate + "','" + EscapeSql(changeReson) + "')";
-                        sSQLLogin = sSQLLogin + "‖".ToString() + " select MAX(cID) As ID FROM tbl_ChangeCar";
+                        sSQLLogin = sSQLLogin + "‖" + " select MAX(cID) As ID FROM tbl_ChangeCar";
                     }
                     iCarReturnID = iDelClientInfoControl.gRunSQLTransactionRetrunMaxID(sSQLLogin);
                     break;

@@ -45,15 +45,15 @@ namespace WeldeNix
 
                         // strCarID may hold several comma-separated car numbers; every one of them
                         // is marked 预租 in the same batch as the booking insert.
-                        sqlStr += gDataBaseOption.gArrSplit_Char + " UPDATE 车辆档案 SET 状态='预租' WHERE 车辆编号 IN (" + gIdList(strCarID) + ")";
-                        sqlStr += gDataBaseOption.gArrSplit_Char;
+                        sqlStr += gSystemInfo.gArrSplit + " UPDATE 车辆档案 SET 状态='预租' WHERE 车辆编号 IN (" + gIdList(strCarID) + ")";
+                        sqlStr += gSystemInfo.gArrSplit;
                         // The 1002 counter is advanced in the same transaction, so the contract
                         // number is used up only if the booking and car updates run too.
                         sqlStr += "UPDATE tbl_AutoCode SET cCodeID = cCodeID + 1 WHERE cCode=1002";
                         
                         // The returned number is the largest booking ID and stands for the new row
                         // only while no other insert comes between.
-                        sqlStr += gDataBaseOption.gArrSplit_Char + " select MAX(ID) As iCarID FROM 车辆预租";
+                        sqlStr += gSystemInfo.gArrSplit + " select MAX(ID) As iCarID FROM 车辆预租";
                         num = gData.gRunSQLTransactionRetrunMaxID(sqlStr);
                         break;
                     default:

@@ -10,13 +10,6 @@ namespace WeldeNix
     /// </summary>
     public  class gDataBaseOption
     {
-        /// <summary>
-        /// Statement separator of the batches that gRunSQLTransaction and
-        /// gRunSQLTransactionRetrunMaxID split on.
-        /// </summary>
-        public const string gArrSplit_Char = gSystemInfo.gArrSplit;
-        public const string gStrSplitSQLToGoBeyond = gSystemInfo.gArrSplit;
-
         private OleDbConnection Conn = null;
         public gDataBaseOption()
         {

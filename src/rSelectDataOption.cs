@@ -31,7 +31,7 @@ namespace WeldeNix
                     // The column list is left out, so the values must follow the table's column
                     // order after the identity cID.
                     sqlUserAnd = " INSERT INTO tbl_SelectDataReport VALUES (" + iTreeLastID + ",'" + gSystemInfo.gSqlText(strTreeName) + "','" + gSystemInfo.gSqlText(strTreeRemark) + "')";
-                    sqlUserAnd += gDataBaseOption.gArrSplit_Char;
+                    sqlUserAnd += gSystemInfo.gArrSplit;
                     // @@IDENTITY gives this connection's last identity value, the new node's cID.
                     sqlUserAnd += " SELECT @@IDENTITY AS cID";
                     int selectNumber = gdb.gRunSQLTransactionRetrunMaxID(sqlUserAnd);
@@ -46,7 +46,7 @@ namespace WeldeNix
                     // The child report settings go first, while tbl_ReportSetup still links rptID
                     // to cTempID. The tbl_ReportSetup row is not removed here.
                     sqlUserAnd = " DELETE FROM tbl_ChildReportSetup WHERE cTempID=(SELECT cTempID FROM tbl_ReportSetup WHERE rptID=" + iTreeID + ")";
-                    sqlUserAnd += gDataBaseOption.gArrSplit_Char;
+                    sqlUserAnd += gSystemInfo.gArrSplit;
                     sqlUserAnd += " DELETE FROM tbl_SelectDataReport WHERE cID=" + iTreeID + "";
                     gdb.gRunSQLTransaction(sqlUserAnd);
                     dDelTreeTable(dLpTreeTable, iTreeID);
@@ -101,20 +101,20 @@ namespace WeldeNix
             // The node IDs stay in place; only the names and remarks trade places between the two
             // nodes.
             sqlStr += " UPDATE tbl_SelectDataReport SET cSelectName='" + gSystemInfo.gSqlText(strReplaceText) + "',cRemark='" + gSystemInfo.gSqlText(strRepaceRemark) + "' WHERE cID=" + iSelectKey + "";
-            sqlStr += gDataBaseOption.gArrSplit_Char;
+            sqlStr += gSystemInfo.gArrSplit;
             sqlStr += " UPDATE tbl_SelectDataReport SET cSelectName='" + gSystemInfo.gSqlText(strSelectText) + "',cRemark='" + gSystemInfo.gSqlText(strSelectRemark) + "' WHERE cID=" + iReplaceKey + "";
-            sqlStr += gDataBaseOption.gArrSplit_Char;
+            sqlStr += gSystemInfo.gArrSplit;
             sqlStr += " UPDATE tbl_UserLimit SET cModelTag='" + gSystemInfo.gSqlText(strReplaceKey) + "-" + strAddKey + "' WHERE cModelTag='" + gSystemInfo.gSqlText(strSelectKey) + "'";
-            sqlStr += gDataBaseOption.gArrSplit_Char;
+            sqlStr += gSystemInfo.gArrSplit;
             sqlStr += " UPDATE tbl_UserLimit SET cModelTag='" + gSystemInfo.gSqlText(strSelectKey) + "' WHERE cModelTag='" + gSystemInfo.gSqlText(strReplaceKey) + "'";
-            sqlStr += gDataBaseOption.gArrSplit_Char;
+            sqlStr += gSystemInfo.gArrSplit;
             sqlStr += " UPDATE tbl_UserLimit SET cModelTag='" + gSystemInfo.gSqlText(strReplaceKey) + "' WHERE cModelTag='" + gSystemInfo.gSqlText(strReplaceKey) + "-" + strAddKey + "'";
             // If either node has no report setup, the lookup fails and returns "", so only the
             // names and permissions are swapped.
             sqlStr2 = gEditTableSetup(iSelectKey, iReplaceKey);
             if (sqlStr2 != "")
             {
-                sqlStr += gDataBaseOption.gArrSplit_Char;
+                sqlStr += gSystemInfo.gArrSplit;
                 sqlStr += sqlStr2;
             }
             gdb = new gDataBaseOption();
@@ -135,7 +135,7 @@ namespace WeldeNix
                 // Both cTempID values are read before either update, so the two rptID values swap
                 // without overwriting each other.
                 sqlStr = "UPDATE tbl_ReportSetup SET rptID=" + iReplaceKey + " WHERE cTempID=" + iSelectTempID + "";
-                sqlStr += gDataBaseOption.gArrSplit_Char;
+                sqlStr += gSystemInfo.gArrSplit;
                 sqlStr += "UPDATE tbl_ReportSetup SET rptID=" + iSelectKey + " WHERE cTempID=" + iReplaceTempID + "";
                 return sqlStr;
             }
