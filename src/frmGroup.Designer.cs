@@ -121,12 +121,12 @@ namespace WeldeNix
 				{
 					if (Convert.ToInt32(dt.Rows[i][4].ToString()) == 0)
 					{
-						treeNode.Nodes.Add("Pa" + Convert.ToString(dt.Rows[i][0].ToString()), dt.Rows[i][1].ToString(), 0);
+						treeNode.Nodes.Add("Pa" + dt.Rows[i][0].ToString(), dt.Rows[i][1].ToString(), 0);
 					}
 					else
 					{
-						key = "Pa" + Convert.ToString(dt.Rows[i][4].ToString());
-						treeNode.Nodes[key].Nodes.Add("Ch" + Convert.ToString(dt.Rows[i][0].ToString()), dt.Rows[i][1].ToString(), 0);
+						key = "Pa" + dt.Rows[i][4].ToString();
+						treeNode.Nodes[key].Nodes.Add("Ch" + dt.Rows[i][0].ToString(), dt.Rows[i][1].ToString(), 0);
 					}
 				}
 			}
@@ -211,63 +211,63 @@ namespace WeldeNix
 			}
 			try
 			{
-				int num = 0;
-				string text = "";
-				if (treeView.SelectedNode.Name.ToString() != "")
+				int iGroupID = 0;
+				string strNodeName = "";
+				if (treeView.SelectedNode.Name != "")
 				{
-					num = Convert.ToInt32(treeView.SelectedNode.Name.Substring(2).ToString());
-					text = treeView.SelectedNode.Name.ToString();
+					iGroupID = Convert.ToInt32(treeView.SelectedNode.Name.Substring(2));
+					strNodeName = treeView.SelectedNode.Name;
 				}
 				if (txtFullName.Text == "" || txtShortName.Text == "" || ComIsUse.Text == "" || ComIsShow.Text == "")
 				{
 					gFormOption.userMessageBox("请填写基础信息!", "INFO");
 					return;
 				}
-				cGroupEntity cGroupEntity = new cGroupEntity();
-				gChineseTransform gChineseTransform = new gChineseTransform(txtShortName.Text + "/" + txtFullServerName.Text);
-				cGroupEntity.strGroupEnCode = gChineseTransform.strTransform_Result.ToString();
-				cGroupEntity.strGroupFullServerName = gFormOption.strRetrunNonlicetCode(txtFullServerName.Text);
-				cGroupEntity.strGroupFullName = gFormOption.strRetrunNonlicetCode(txtFullName.Text);
-				cGroupEntity.strGroupShortName = gFormOption.strRetrunNonlicetCode(txtShortName.Text);
+				cGroupEntity groupEntity = new cGroupEntity();
+				gChineseTransform chineseTransform = new gChineseTransform(txtShortName.Text + "/" + txtFullServerName.Text);
+				groupEntity.strGroupEnCode = chineseTransform.strTransform_Result;
+				groupEntity.strGroupFullServerName = gFormOption.strRetrunNonlicetCode(txtFullServerName.Text);
+				groupEntity.strGroupFullName = gFormOption.strRetrunNonlicetCode(txtFullName.Text);
+				groupEntity.strGroupShortName = gFormOption.strRetrunNonlicetCode(txtShortName.Text);
 				if (treeView.Nodes.Count == 0)
 				{
-					cGroupEntity.iGroupLastID = 0;
+					groupEntity.iGroupLastID = 0;
 				}
-				else if (text != "")
+				else if (strNodeName != "")
 				{
-					cGroupEntity.iGroupLastID = Convert.ToInt32(text.Substring(2).ToString());
+					groupEntity.iGroupLastID = Convert.ToInt32(strNodeName.Substring(2));
 				}
 				else
 				{
-					cGroupEntity.iGroupLastID = 0;
+					groupEntity.iGroupLastID = 0;
 				}
-				cGroupEntity.strGroupTel = gFormOption.strRetrunNonlicetCode(txtTel.Text);
-				cGroupEntity.strGroupPerson = gFormOption.strRetrunNonlicetCode(txtPerson.Text);
-				cGroupEntity.strGroupAddress = gFormOption.strRetrunNonlicetCode(txtAddress.Text);
-				cGroupEntity.groupSetTimes = Convert.ToDateTime(dtpTimes.Value.ToShortDateString());
+				groupEntity.strGroupTel = gFormOption.strRetrunNonlicetCode(txtTel.Text);
+				groupEntity.strGroupPerson = gFormOption.strRetrunNonlicetCode(txtPerson.Text);
+				groupEntity.strGroupAddress = gFormOption.strRetrunNonlicetCode(txtAddress.Text);
+				groupEntity.groupSetTimes = Convert.ToDateTime(dtpTimes.Value.ToShortDateString());
 				if (ComIsUse.Text == "拒绝")
 				{
-					cGroupEntity.iGroupAllowUseID = 1;
+					groupEntity.iGroupAllowUseID = 1;
 				}
 				else
 				{
-					cGroupEntity.iGroupAllowUseID = 0;
+					groupEntity.iGroupAllowUseID = 0;
 				}
 				if (ComIsShow.Text == "是")
 				{
-					cGroupEntity.iIsShowID = 0;
+					groupEntity.iIsShowID = 0;
 				}
 				else
 				{
-					cGroupEntity.iIsShowID = 1;
+					groupEntity.iIsShowID = 1;
 				}
 				if (bAddEdit)
 				{
-					cGroupEntity.cGroupEntity_SQL("ADD", 0, dt);
+					groupEntity.cGroupEntity_SQL("ADD", 0, dt);
 				}
 				else
 				{
-					cGroupEntity.cGroupEntity_SQL("EDIT", num, dt);
+					groupEntity.cGroupEntity_SQL("EDIT", iGroupID, dt);
 				}
 				initGroupTree();
 				txtEnabled(isAddSave: false);
@@ -283,8 +283,8 @@ namespace WeldeNix
 		{
 			string key = "";
 			string name = "";
-			gOptionFrmInputBox gOptionFrmInputBox = new gOptionFrmInputBox("请输入公司简称", "中小型企业汽车租赁管理系统");
-			string strGetEnterWord = gOptionFrmInputBox.strGetEnterWord;
+			gOptionFrmInputBox inputBox = new gOptionFrmInputBox("请输入公司简称", "中小型企业汽车租赁管理系统");
+			string strGetEnterWord = inputBox.strGetEnterWord;
 			if (strGetEnterWord == "")
 			{
 				return;
@@ -299,20 +299,20 @@ namespace WeldeNix
 					}
 					if (Convert.ToInt32(dt.Rows[i][4].ToString()) == 0)
 					{
-						key = "Pa" + Convert.ToString(dt.Rows[i][0].ToString());
+						key = "Pa" + dt.Rows[i][0].ToString();
 						treeView.SelectedNode = treeView.Nodes[0].Nodes[key];
 						treeView.Focus();
 						continue;
 					}
-					key = "Pa" + Convert.ToString(dt.Rows[i][4].ToString());
-					name = "Ch" + Convert.ToString(dt.Rows[i][0].ToString());
+					key = "Pa" + dt.Rows[i][4].ToString();
+					name = "Ch" + dt.Rows[i][0].ToString();
 					treeView.SelectedNode = treeView.Nodes[0].Nodes[key].Nodes[name];
 					treeView.Focus();
 				}
 			}
 			catch (Exception ex)
 			{
-				MessageBox.Show(ex.Message.ToString());
+				MessageBox.Show(ex.Message);
 			}
 			gFormOption.toolsButtonEnable(tblControl, tblControl_Find.Tag.ToString());
 		}
@@ -329,17 +329,17 @@ namespace WeldeNix
 
 		private void treeView_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
 		{
-			int num = 0;
-			int num2 = 0;
-			string text = "";
-			string text2 = "";
-			string text3 = "";
-			string text4 = "";
-			string text5 = "";
-			string text6 = "";
-			DateTime dateTime = default(DateTime);
-			int num3 = 0;
-			int num4 = 0;
+			int iChildCount = 0;
+			int iGroupID = 0;
+			string strFullServerName = "";
+			string strShortName = "";
+			string strFullName = "";
+			string strAddress = "";
+			string strTel = "";
+			string strPerson = "";
+			DateTime dSetTimes = default(DateTime);
+			int iAllowUse = 0;
+			int iIsShow = 0;
 			txtEnabled(isAddSave: false);
 			tblControl.Items[0].Enabled = true;
 			tblControl.Items[1].Enabled = true;
@@ -347,30 +347,30 @@ namespace WeldeNix
 			tblControl.Items[3].Enabled = true;
 			tblControl.Items[4].Enabled = true;
 			listView.Items.Clear();
-			if (e.Node.Name.ToString() != "")
+			if (e.Node.Name != "")
 			{
-				num2 = Convert.ToInt32(e.Node.Name.ToString().Substring(2).ToString());
+				iGroupID = Convert.ToInt32(e.Node.Name.Substring(2));
 				for (int i = 0; i <= dt.Rows.Count - 1; i++)
 				{
-					if (num2 == Convert.ToInt32(dt.Rows[i][0].ToString()))
+					if (iGroupID == Convert.ToInt32(dt.Rows[i][0].ToString()))
 					{
-						text2 = dt.Rows[i][1].ToString();
-						text3 = dt.Rows[i][2].ToString();
-						text = dt.Rows[i][3].ToString();
-						text5 = dt.Rows[i][5].ToString();
-						text6 = dt.Rows[i][6].ToString();
-						text4 = dt.Rows[i][7].ToString();
-						num3 = Convert.ToInt32(dt.Rows[i][8].ToString());
-						num4 = Convert.ToInt32(dt.Rows[i][9].ToString());
-						dateTime = Convert.ToDateTime(dt.Rows[i][10].ToString());
-						txtFullName.Text = text3;
-						txtShortName.Text = text2;
-						txtFullServerName.Text = text;
-						txtTel.Text = text5;
-						txtPerson.Text = text6;
-						txtAddress.Text = text4;
-						dtpTimes.Value = dateTime;
-						if (num3 == 0)
+						strShortName = dt.Rows[i][1].ToString();
+						strFullName = dt.Rows[i][2].ToString();
+						strFullServerName = dt.Rows[i][3].ToString();
+						strTel = dt.Rows[i][5].ToString();
+						strPerson = dt.Rows[i][6].ToString();
+						strAddress = dt.Rows[i][7].ToString();
+						iAllowUse = Convert.ToInt32(dt.Rows[i][8].ToString());
+						iIsShow = Convert.ToInt32(dt.Rows[i][9].ToString());
+						dSetTimes = Convert.ToDateTime(dt.Rows[i][10].ToString());
+						txtFullName.Text = strFullName;
+						txtShortName.Text = strShortName;
+						txtFullServerName.Text = strFullServerName;
+						txtTel.Text = strTel;
+						txtPerson.Text = strPerson;
+						txtAddress.Text = strAddress;
+						dtpTimes.Value = dSetTimes;
+						if (iAllowUse == 0)
 						{
 							ComIsUse.Text = "允许";
 						}
@@ -378,7 +378,7 @@ namespace WeldeNix
 						{
 							ComIsUse.Text = "拒绝";
 						}
-						if (num4 == 0)
+						if (iIsShow == 0)
 						{
 							ComIsShow.Text = "是";
 						}
@@ -388,25 +388,25 @@ namespace WeldeNix
 						}
 					}
 				}
-				if (e.Node.Name.Substring(0, 2).ToString() == "Ch")
+				if (e.Node.Name.Substring(0, 2) == "Ch")
 				{
-					num2 = Convert.ToInt32(e.Node.Name.ToString().Substring(2).ToString());
+					iGroupID = Convert.ToInt32(e.Node.Name.Substring(2));
 					for (int i = 0; i <= dt.Rows.Count - 1; i++)
 					{
-						if (num2 == Convert.ToInt32(dt.Rows[i][0].ToString()))
+						if (iGroupID == Convert.ToInt32(dt.Rows[i][0].ToString()))
 						{
-							text2 = dt.Rows[i][1].ToString();
-							text3 = dt.Rows[i][2].ToString();
-							text = dt.Rows[i][3].ToString();
-							text5 = dt.Rows[i][5].ToString();
-							text6 = dt.Rows[i][6].ToString();
-							text4 = dt.Rows[i][7].ToString();
-							num3 = Convert.ToInt32(dt.Rows[i][8].ToString());
-							ListViewItem listViewItem = new ListViewItem(text2);
-							listViewItem.SubItems.Add(text3);
-							listViewItem.SubItems.Add(text5);
-							listViewItem.SubItems.Add(text6);
-							if (num3 == 0)
+							strShortName = dt.Rows[i][1].ToString();
+							strFullName = dt.Rows[i][2].ToString();
+							strFullServerName = dt.Rows[i][3].ToString();
+							strTel = dt.Rows[i][5].ToString();
+							strPerson = dt.Rows[i][6].ToString();
+							strAddress = dt.Rows[i][7].ToString();
+							iAllowUse = Convert.ToInt32(dt.Rows[i][8].ToString());
+							ListViewItem listViewItem = new ListViewItem(strShortName);
+							listViewItem.SubItems.Add(strFullName);
+							listViewItem.SubItems.Add(strTel);
+							listViewItem.SubItems.Add(strPerson);
+							if (iAllowUse == 0)
 							{
 								listViewItem.SubItems.Add("允许");
 							}
@@ -420,23 +420,23 @@ namespace WeldeNix
 				}
 				else
 				{
-					num2 = Convert.ToInt32(e.Node.Name.ToString().Substring(2).ToString());
+					iGroupID = Convert.ToInt32(e.Node.Name.Substring(2));
 					for (int i = 0; i <= dt.Rows.Count - 1; i++)
 					{
-						if (num2 == Convert.ToInt32(dt.Rows[i][4].ToString()))
+						if (iGroupID == Convert.ToInt32(dt.Rows[i][4].ToString()))
 						{
-							text2 = dt.Rows[i][1].ToString();
-							text3 = dt.Rows[i][2].ToString();
-							text = dt.Rows[i][3].ToString();
-							text5 = dt.Rows[i][5].ToString();
-							text6 = dt.Rows[i][6].ToString();
-							text4 = dt.Rows[i][7].ToString();
-							num3 = Convert.ToInt32(dt.Rows[i][8].ToString());
-							ListViewItem listViewItem = new ListViewItem(text2);
-							listViewItem.SubItems.Add(text3);
-							listViewItem.SubItems.Add(text5);
-							listViewItem.SubItems.Add(text6);
-							if (num3 == 0)
+							strShortName = dt.Rows[i][1].ToString();
+							strFullName = dt.Rows[i][2].ToString();
+							strFullServerName = dt.Rows[i][3].ToString();
+							strTel = dt.Rows[i][5].ToString();
+							strPerson = dt.Rows[i][6].ToString();
+							strAddress = dt.Rows[i][7].ToString();
+							iAllowUse = Convert.ToInt32(dt.Rows[i][8].ToString());
+							ListViewItem listViewItem = new ListViewItem(strShortName);
+							listViewItem.SubItems.Add(strFullName);
+							listViewItem.SubItems.Add(strTel);
+							listViewItem.SubItems.Add(strPerson);
+							if (iAllowUse == 0)
 							{
 								listViewItem.SubItems.Add("允许");
 							}
@@ -445,27 +445,27 @@ namespace WeldeNix
 								listViewItem.SubItems.Add("拒绝");
 							}
 							listView.Items.Add(listViewItem);
-							num++;
+							iChildCount++;
 						}
 					}
-					if (num == 0)
+					if (iChildCount == 0)
 					{
 						for (int i = 0; i <= dt.Rows.Count - 1; i++)
 						{
-							if (num2 == Convert.ToInt32(dt.Rows[i][0].ToString()))
+							if (iGroupID == Convert.ToInt32(dt.Rows[i][0].ToString()))
 							{
-								text2 = dt.Rows[i][1].ToString();
-								text3 = dt.Rows[i][2].ToString();
-								text = dt.Rows[i][3].ToString();
-								text5 = dt.Rows[i][5].ToString();
-								text6 = dt.Rows[i][6].ToString();
-								text4 = dt.Rows[i][7].ToString();
-								num3 = Convert.ToInt32(dt.Rows[i][8].ToString());
-								ListViewItem listViewItem = new ListViewItem(text2);
-								listViewItem.SubItems.Add(text3);
-								listViewItem.SubItems.Add(text5);
-								listViewItem.SubItems.Add(text6);
-								if (num3 == 0)
+								strShortName = dt.Rows[i][1].ToString();
+								strFullName = dt.Rows[i][2].ToString();
+								strFullServerName = dt.Rows[i][3].ToString();
+								strTel = dt.Rows[i][5].ToString();
+								strPerson = dt.Rows[i][6].ToString();
+								strAddress = dt.Rows[i][7].ToString();
+								iAllowUse = Convert.ToInt32(dt.Rows[i][8].ToString());
+								ListViewItem listViewItem = new ListViewItem(strShortName);
+								listViewItem.SubItems.Add(strFullName);
+								listViewItem.SubItems.Add(strTel);
+								listViewItem.SubItems.Add(strPerson);
+								if (iAllowUse == 0)
 								{
 									listViewItem.SubItems.Add("允许");
 								}
@@ -488,20 +488,20 @@ namespace WeldeNix
 			ComIsUse.Text = "";
 			for (int j = 0; j <= dt.Rows.Count - 1; j++)
 			{
-				if (num2 == Convert.ToInt32(dt.Rows[j][4].ToString()))
+				if (iGroupID == Convert.ToInt32(dt.Rows[j][4].ToString()))
 				{
-					text2 = dt.Rows[j][1].ToString();
-					text3 = dt.Rows[j][2].ToString();
-					text = dt.Rows[j][3].ToString();
-					text5 = dt.Rows[j][5].ToString();
-					text6 = dt.Rows[j][6].ToString();
-					text4 = dt.Rows[j][7].ToString();
-					num3 = Convert.ToInt32(dt.Rows[j][8].ToString());
-					ListViewItem listViewItem = new ListViewItem(text2);
-					listViewItem.SubItems.Add(text3);
-					listViewItem.SubItems.Add(text5);
-					listViewItem.SubItems.Add(text6);
-					if (num3 == 0)
+					strShortName = dt.Rows[j][1].ToString();
+					strFullName = dt.Rows[j][2].ToString();
+					strFullServerName = dt.Rows[j][3].ToString();
+					strTel = dt.Rows[j][5].ToString();
+					strPerson = dt.Rows[j][6].ToString();
+					strAddress = dt.Rows[j][7].ToString();
+					iAllowUse = Convert.ToInt32(dt.Rows[j][8].ToString());
+					ListViewItem listViewItem = new ListViewItem(strShortName);
+					listViewItem.SubItems.Add(strFullName);
+					listViewItem.SubItems.Add(strTel);
+					listViewItem.SubItems.Add(strPerson);
+					if (iAllowUse == 0)
 					{
 						listViewItem.SubItems.Add("允许");
 					}
@@ -742,7 +742,7 @@ namespace WeldeNix
 			this.tblControl.Size = new System.Drawing.Size(905, 40);
 			this.tblControl.TabIndex = 44;
 			this.tblControl.Text = "toolStrip1";
-			this.tblControl_Add.Image = (System.Drawing.Image)WeldeNix.Properties.Resources.png_06441;
+			this.tblControl_Add.Image = WeldeNix.Properties.Resources.png_06441;
 			this.tblControl_Add.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
 			this.tblControl_Add.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.tblControl_Add.Name = "tblControl_Add";
@@ -752,7 +752,7 @@ namespace WeldeNix
 			this.tblControl_Add.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
 			this.tblControl_Add.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
 			this.tblControl_Add.Click += new System.EventHandler(tblControl_Add_Click);
-			this.tblControl_Edit.Image = (System.Drawing.Image)WeldeNix.Properties.Resources.png_06511;
+			this.tblControl_Edit.Image = WeldeNix.Properties.Resources.png_06511;
 			this.tblControl_Edit.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
 			this.tblControl_Edit.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.tblControl_Edit.Name = "tblControl_Edit";
@@ -762,7 +762,7 @@ namespace WeldeNix
 			this.tblControl_Edit.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
 			this.tblControl_Edit.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
 			this.tblControl_Edit.Click += new System.EventHandler(tblControl_Edit_Click);
-			this.tblControl_Save.Image = (System.Drawing.Image)WeldeNix.Properties.Resources.png_00341;
+			this.tblControl_Save.Image = WeldeNix.Properties.Resources.png_00341;
 			this.tblControl_Save.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
 			this.tblControl_Save.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.tblControl_Save.Name = "tblControl_Save";
@@ -772,7 +772,7 @@ namespace WeldeNix
 			this.tblControl_Save.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
 			this.tblControl_Save.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
 			this.tblControl_Save.Click += new System.EventHandler(tblControl_Save_Click);
-			this.tblControl_Find.Image = (System.Drawing.Image)WeldeNix.Properties.Resources.png_00951;
+			this.tblControl_Find.Image = WeldeNix.Properties.Resources.png_00951;
 			this.tblControl_Find.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
 			this.tblControl_Find.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.tblControl_Find.Name = "tblControl_Find";
@@ -782,7 +782,7 @@ namespace WeldeNix
 			this.tblControl_Find.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
 			this.tblControl_Find.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
 			this.tblControl_Find.Click += new System.EventHandler(tblControl_Find_Click);
-			this.tblControl_Del.Image = (System.Drawing.Image)WeldeNix.Properties.Resources.png_06521;
+			this.tblControl_Del.Image = WeldeNix.Properties.Resources.png_06521;
 			this.tblControl_Del.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
 			this.tblControl_Del.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.tblControl_Del.Name = "tblControl_Del";
@@ -794,7 +794,7 @@ namespace WeldeNix
 			this.tblControl_Del.Click += new System.EventHandler(tblControl_Del_Click);
 			this.toolStripSeparator2.Name = "toolStripSeparator2";
 			this.toolStripSeparator2.Size = new System.Drawing.Size(6, 40);
-			this.tblControl_Close.Image = (System.Drawing.Image)WeldeNix.Properties.Resources.Vistaddd桌面图标下载16;
+			this.tblControl_Close.Image = WeldeNix.Properties.Resources.Vistaddd桌面图标下载16;
 			this.tblControl_Close.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
 			this.tblControl_Close.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.tblControl_Close.Name = "tblControl_Close";
