@@ -85,25 +85,23 @@ namespace WeldeNix
 
             string strSql = "";
 
-            gDataBaseOption a = new gDataBaseOption();
+            gDataBaseOption gDb = new gDataBaseOption();
 
             // The row with 车辆编号 0 and an empty plate gives the dropdown a blank first choice.
             strSql = "select 0 AS 车辆编号,'' AS 车牌号 from 车辆档案 UNION select 车辆编号,车牌号 from 车辆档案 ";
 
-            DataTable a1 = a.gGetDataSetDataTable(strSql);
-            return a1;
+            return gDb.gGetDataSetDataTable(strSql);
         }
         public static DataTable getCarInfo(string code)
         {
 
             string strSql = "";
 
-            gDataBaseOption a = new gDataBaseOption();
+            gDataBaseOption gDb = new gDataBaseOption();
 
             strSql = "select * from 车辆档案 WHERE 车牌号='" + SqlText(code) + "'";
 
-            DataTable a1 = a.gGetDataSetDataTable(strSql);
-            return a1;
+            return gDb.gGetDataSetDataTable(strSql);
         }
         public static DataTable tableFormContrfols()
         {

@@ -48,7 +48,7 @@ namespace WeldeNix
 
             string strSql = "";
 
-            gDataBaseOption a = new gDataBaseOption();
+            gDataBaseOption gDb = new gDataBaseOption();
 
             // The row with ID 0 and an empty label gives the picker a blank first choice;
             // reservations that already have a cancellation are excluded.
@@ -61,20 +61,18 @@ namespace WeldeNix
                 strSql += "AND A.cGroupID=" + Convert.ToInt32(cCheckLogin.userTableList.Rows[0]["cGroupID"].ToString());
             }
 
-            DataTable a1 = a.gGetDataSetDataTable(strSql);
-            return a1;
+            return gDb.gGetDataSetDataTable(strSql);
         }
         public static DataTable getOrdInfo(int zuID)
         {
             string strSql = "";
-            gDataBaseOption a = new gDataBaseOption();
+            gDataBaseOption gDb = new gDataBaseOption();
             strSql += " SELECT A.车辆编号,A.ID,A.经手人,A.合同编号,B.ID AS 客户编号,B.姓名,B.性别,B.证件,B.证件号码,A.客户类型,A.租赁类型,A.租赁模式,";
             strSql += " A.租车时间,A.还车时间,C.groupShortName AS 预租门店,A.押金 FROM 车辆预租 A ,客户档案 B ,tbl_Group C";
             strSql += " WHERE A.客户编号=B.ID AND A.cGroupID=C.groupID";
             strSql += " AND A.ID=" + zuID;
 
-            DataTable a1 = a.gGetDataSetDataTable(strSql);
-            return a1;
+            return gDb.gGetDataSetDataTable(strSql);
         }
 
         /// <summary>
@@ -86,7 +84,7 @@ namespace WeldeNix
             string strSql = "";
             int oMaxIDNum = 0;
 
-            gDataBaseOption a = new gDataBaseOption();
+            gDataBaseOption gDb = new gDataBaseOption();
 
            switch (cClientType)
             {
@@ -101,7 +99,7 @@ namespace WeldeNix
                     // The returned id is the highest cancellation id at that moment, taken to be
                     // the row just inserted.
                     strSql = strSql + gSystemInfo.gArrSplit + " select MAX(ID) As iCarID FROM 预租撤消";
-                    oMaxIDNum = a.gRunSQLTransactionRetrunMaxID(strSql);
+                    oMaxIDNum = gDb.gRunSQLTransactionRetrunMaxID(strSql);
                     #endregion
                     break;
                 case "DUO":
@@ -111,7 +109,7 @@ namespace WeldeNix
                     strSql = strSql + gSystemInfo.gArrSplit + " UPDATE 车辆档案 SET 状态='待租' WHERE 车辆编号 in(" + SqlIdList(bID) + ")";
                     strSql = strSql + gSystemInfo.gArrSplit + " DELETE FROM 车辆预租  WHERE ID=" + yID;
                     strSql = strSql + gSystemInfo.gArrSplit + " select MAX(ID) As iCarID FROM 预租撤消";
-                    oMaxIDNum = a.gRunSQLTransactionRetrunMaxID(strSql);
+                    oMaxIDNum = gDb.gRunSQLTransactionRetrunMaxID(strSql);
                     #endregion
                     break;
             }
@@ -138,23 +136,21 @@ namespace WeldeNix
         public static DataTable getCar(int id)
         {
             String strSql = "";
-            gDataBaseOption a = new gDataBaseOption();
+            gDataBaseOption gDb = new gDataBaseOption();
 
             strSql = " SELECT 车牌号,车型,车名,颜色,状态  FROM  车辆档案 WHERE 1=1 AND 车辆编号=" + id;
 
-            DataTable a1 = a.gGetDataSetDataTable(strSql);
-            return a1;
+            return gDb.gGetDataSetDataTable(strSql);
 
         }
         public static DataTable getAllCar(String id)
         {
             String strSql = "";
-            gDataBaseOption a = new gDataBaseOption();
+            gDataBaseOption gDb = new gDataBaseOption();
 
             strSql = " SELECT 车牌号,车型,车名,颜色,状态 FROM  车辆档案 WHERE 1=1 AND 车辆编号 in (" + SqlIdList(id) + ")";
 
-            DataTable a1 = a.gGetDataSetDataTable(strSql);
-            return a1;
+            return gDb.gGetDataSetDataTable(strSql);
 
         }
     }

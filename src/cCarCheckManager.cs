@@ -30,10 +30,9 @@ namespace WeldeNix
             gDataBaseOption gdb = new gDataBaseOption();
             for (int i = 0; i < list.Count; i++)
             {
-                cCarCheckManager ccCCM = new cCarCheckManager();
-                ccCCM = ((cCarCheckManager)list[i]);
-                sqlInfo += " UPDATE 车辆档案 SET 上次验车='" + ccCCM.thisDate + "',下次验车='" + ccCCM.nextDate + "'";
-                sqlInfo += " WHERE 1=1 And 车辆编号=" + ccCCM.carID + "";
+                cCarCheckManager checkCar = (cCarCheckManager)list[i];
+                sqlInfo += " UPDATE 车辆档案 SET 上次验车='" + checkCar.thisDate + "',下次验车='" + checkCar.nextDate + "'";
+                sqlInfo += " WHERE 1=1 And 车辆编号=" + checkCar.carID + "";
                 sqlInfo += gSystemInfo.gArrSplit;
             }
             sqlInfo += " select MAX(车辆编号) As id FROM 车辆档案";

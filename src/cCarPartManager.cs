@@ -60,7 +60,7 @@ namespace WeldeNix
             int mID = 0;
             for (int i = 0; i <= aryID.Length - 1; i++)
             {
-                mID = Convert.ToInt32(aryID[i].ToString());
+                mID = Convert.ToInt32(aryID[i]);
                 // This uses cGroupID from the first row of cCheckLogin.userTableList. If pricing
                 // rows exist for that group, prices come from 租赁定价; otherwise they come from 车辆档案.
                 string mStrSql2 = " SELECT * FROM 租赁定价  WHERE 1=1 AND carID=" + mID + " AND cGroupID=" + Convert.ToInt32(cCheckLogin.userTableList.Rows[0]["cGroupID"].ToString());
@@ -121,7 +121,7 @@ namespace WeldeNix
         public int cAdd_Save_EditCar(cCarPartManager manager)
         {
             string mStrSql = "";
-            int iCarID = 0;
+            int iPayID = 0;
             gDataBaseOption myOption = new gDataBaseOption();
             mStrSql += "INSERT INTO tbl_PayMoney (rID,shouYajin,yaJinZhuan,tuiYaJin,payMoney,payDate) VALUES ";
             // The numbers and the date are written with the current culture's formatting.
@@ -136,8 +136,8 @@ namespace WeldeNix
             }            
             // The value returned is the highest pID in tbl_PayMoney.
             mStrSql += "‖"; mStrSql += " select MAX(pID) As iCarID FROM tbl_PayMoney";
-            iCarID = myOption.gRunSQLTransactionRetrunMaxID(mStrSql);
-            return iCarID;
+            iPayID = myOption.gRunSQLTransactionRetrunMaxID(mStrSql);
+            return iPayID;
         }
     }
 }

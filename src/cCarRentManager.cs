@@ -47,7 +47,7 @@ namespace WeldeNix
         /// <summary>
         /// Group ID written as cGroupID of the new rental.
         /// </summary>
-        public int strPartMent;
+        public int rGroupID;
         #endregion 
         #region 方法
         //转义SQL文本中的单引号
@@ -103,45 +103,44 @@ namespace WeldeNix
         /// <returns></returns>
         public int cAdd_Save_EditCar(string cClientType, int iCarID, int yID, ArrayList list)
         {
-            string sSQLLogin = "";
+            string sSQLRent = "";
             int iCarReturnID = 0;
-            gDataBaseOption iDelClientInfoControl = new gDataBaseOption();
+            gDataBaseOption dControl = new gDataBaseOption();
             switch (cClientType)
             {
                 // Only "ADD" is handled; any other type runs nothing and returns 0.
                 case "ADD":
                     //增加出租信息
-                    sSQLLogin += " INSERT INTO 车辆出租 (cGroupID,合同号,客户编号,车辆编号,客户类型,车牌号,租赁类型,租赁模式,登记日期,租车时间,还车时间,";
-                    sSQLLogin += " 押金,经手人,状态,担保人,证件,证件号码,联系电话,所属单位,备注,分期结算,司机,操作员,车损状况,附带信息) ";
+                    sSQLRent += " INSERT INTO 车辆出租 (cGroupID,合同号,客户编号,车辆编号,客户类型,车牌号,租赁类型,租赁模式,登记日期,租车时间,还车时间,";
+                    sSQLRent += " 押金,经手人,状态,担保人,证件,证件号码,联系电话,所属单位,备注,分期结算,司机,操作员,车损状况,附带信息) ";
                     // The status is always 未结算; 分期结算 is 'true' or 'false' after rIsStage.
-                    sSQLLogin += " VALUES (" + strPartMent + ",'" + EscapeSql(rConCode) + "'," + rCliID + ",'" + EscapeSql(rCarID) + "','" + EscapeSql(rCliType) + "','" + EscapeSql(rCarCode) + "','";
-                    sSQLLogin += EscapeSql(rRentType) + "','" + EscapeSql(rRentModel) + "','" + rRegDate + "','" + rRentDate + "','" + rReturnDate + "',";
-                    sSQLLogin += rRentMoney + ",'" + EscapeSql(rPassMan) + "','未结算','" + EscapeSql(rAssMan) + "','" + EscapeSql(rAssCard) + "','";
-                    sSQLLogin += EscapeSql(rAssCarNum) + "','" + EscapeSql(rAssPhone) + "','" + EscapeSql(rAssUnit) + "','" + EscapeSql(rRemark) + "','" + (rIsStage ? "true" : "false") + "','" + EscapeSql(rDriver) + "','" + EscapeSql(rDealMan) + "','" + EscapeSql(rCarBreak) + "','" + EscapeSql(rCarAdd) + "')";
+                    sSQLRent += " VALUES (" + rGroupID + ",'" + EscapeSql(rConCode) + "'," + rCliID + ",'" + EscapeSql(rCarID) + "','" + EscapeSql(rCliType) + "','" + EscapeSql(rCarCode) + "','";
+                    sSQLRent += EscapeSql(rRentType) + "','" + EscapeSql(rRentModel) + "','" + rRegDate + "','" + rRentDate + "','" + rReturnDate + "',";
+                    sSQLRent += rRentMoney + ",'" + EscapeSql(rPassMan) + "','未结算','" + EscapeSql(rAssMan) + "','" + EscapeSql(rAssCard) + "','";
+                    sSQLRent += EscapeSql(rAssCarNum) + "','" + EscapeSql(rAssPhone) + "','" + EscapeSql(rAssUnit) + "','" + EscapeSql(rRemark) + "','" + (rIsStage ? "true" : "false") + "','" + EscapeSql(rDriver) + "','" + EscapeSql(rDealMan) + "','" + EscapeSql(rCarBreak) + "','" + EscapeSql(rCarAdd) + "')";
                     // "‖" separates the statements that run as one transaction; every statement
                     // except the last is followed by it.
-                    sSQLLogin = sSQLLogin + "‖";
+                    sSQLRent = sSQLRent + "‖";
                     for (int i = 0; i < list.Count; i++)
                     {
-                        cCarRentManager oclass = new cCarRentManager();
                         // Each list item must be a cCarRentManager or the cast throws
                         // InvalidCastException.
-                        oclass = (cCarRentManager)list[i];
-                        sSQLLogin = sSQLLogin + " UPDATE  车辆档案 SET 里程=" + oclass.nowPath + " WHERE 车辆编号=" + oclass.oneCar;
-                        sSQLLogin = sSQLLogin + "‖";
+                        cCarRentManager car = (cCarRentManager)list[i];
+                        sSQLRent = sSQLRent + " UPDATE  车辆档案 SET 里程=" + car.nowPath + " WHERE 车辆编号=" + car.oneCar;
+                        sSQLRent = sSQLRent + "‖";
                     }
-                    sSQLLogin = sSQLLogin + " UPDATE 车辆档案 SET 状态='出租' WHERE 车辆编号 IN (" + ToIdList(rCarID) + ")";
-                    sSQLLogin = sSQLLogin + "‖";
+                    sSQLRent = sSQLRent + " UPDATE 车辆档案 SET 状态='出租' WHERE 车辆编号 IN (" + ToIdList(rCarID) + ")";
+                    sSQLRent = sSQLRent + "‖";
                     // Advances contract counter 1001 inside the same transaction that stores
                     // rConCode.
-                    sSQLLogin += "UPDATE tbl_AutoCode SET cCodeID = cCodeID + 1 WHERE cCode=1001";
-                    sSQLLogin = sSQLLogin + "‖";
+                    sSQLRent += "UPDATE tbl_AutoCode SET cCodeID = cCodeID + 1 WHERE cCode=1001";
+                    sSQLRent = sSQLRent + "‖";
                     // The reservation row is removed in the same transaction, so it cannot be
                     // turned into a rental twice.
-                    sSQLLogin = sSQLLogin + " DELETE FROM 车辆预租  WHERE ID=" + yID;
+                    sSQLRent = sSQLRent + " DELETE FROM 车辆预租  WHERE ID=" + yID;
                     // Returns the highest rental ID, taken as the ID of the new rental.
-                    sSQLLogin = sSQLLogin + "‖" + " select MAX(ID) As iCarID FROM 车辆出租";
-                    iCarReturnID = iDelClientInfoControl.gRunSQLTransactionRetrunMaxID(sSQLLogin);
+                    sSQLRent = sSQLRent + "‖" + " select MAX(ID) As iCarID FROM 车辆出租";
+                    iCarReturnID = dControl.gRunSQLTransactionRetrunMaxID(sSQLRent);
                     break;
             }
             return iCarReturnID;
@@ -151,23 +150,22 @@ namespace WeldeNix
         {
             string sqlSting = "";
             gDataBaseOption dControl = new gDataBaseOption();
-            string Number = "";
+            string strMember = "";
             // isAcc true searches members (anything other than 普通客户); false searches ordinary
             // clients only.
             if (isAcc)
             {
-                Number = "是否会员<>'普通客户'";
+                strMember = "是否会员<>'普通客户'";
             }
             else
             {
-                Number = "是否会员='普通客户'";
+                strMember = "是否会员='普通客户'";
             }
 
-            sqlSting = " SELECT ID,姓名,性别,证件,证件号码,联系电话 FROM  客户档案 WHERE 1=1 AND " + Number;
-            string tempSqlSting = sqlSting;
+            sqlSting = " SELECT ID,姓名,性别,证件,证件号码,联系电话 FROM  客户档案 WHERE 1=1 AND " + strMember;
             // A single keyword matches either the name or the ID number; an empty keyword matches
             // every client of that type.
-            sqlSting = tempSqlSting + " And (姓名 LIKE '%" + EscapeSql(name) + "%' OR 证件号码 LIKE '%" + EscapeSql(name) + "%')";
+            sqlSting += " And (姓名 LIKE '%" + EscapeSql(name) + "%' OR 证件号码 LIKE '%" + EscapeSql(name) + "%')";
             return dControl.gGetDataSetDataTable(sqlSting);
         }
 
@@ -175,21 +173,20 @@ namespace WeldeNix
         static public System.Data.DataTable getCliInformation(string name, string card, bool isAcc)
         {
             string sqlSting = "";
-            string Number = "";
+            string strMember = "";
             gDataBaseOption dControl = new gDataBaseOption();
             if (isAcc)
             {
-                Number = "是否会员<>'普通客户'";
+                strMember = "是否会员<>'普通客户'";
             }
             else
             {
-                Number = "是否会员='普通客户'";
+                strMember = "是否会员='普通客户'";
             }
 
-            sqlSting = " SELECT ID,姓名,性别,证件,证件号码,联系电话 FROM  客户档案 WHERE 1=1 AND " + Number;
-            string tempSqlSting = sqlSting;
+            sqlSting = " SELECT ID,姓名,性别,证件,证件号码,联系电话 FROM  客户档案 WHERE 1=1 AND " + strMember;
             // Both name and ID number must match here, unlike getCliInfo.
-            sqlSting = tempSqlSting + " And (姓名 LIKE '%" + EscapeSql(name) + "%' AND 证件号码 LIKE '%" + EscapeSql(card) + "%')";
+            sqlSting += " And (姓名 LIKE '%" + EscapeSql(name) + "%' AND 证件号码 LIKE '%" + EscapeSql(card) + "%')";
             return dControl.gGetDataSetDataTable(sqlSting);
         }
 
@@ -227,10 +224,9 @@ namespace WeldeNix
             gDataBaseOption dControl = new gDataBaseOption();
             sqlSting = " SELECT 车辆编号,B.groupShortName AS 所属门店,车牌号,车型 AS 车辆类型,车辆品牌,车名 AS 车辆名称,颜色,状态,图片路径 FROM  车辆档案 AS A ";
             sqlSting += " LEFT JOIN tbl_Group B ON (A.cGroupID=B.groupID) WHERE 状态='待租'";
-            string tempSqlSting = sqlSting;
             // Only cars with status 待租 are listed; empty plate or store text matches all such
             // cars.
-            sqlSting = tempSqlSting + " And 车牌号 LIKE '%" + EscapeSql(cCarCode) + "%' And B.groupShortName LIKE '%" + EscapeSql(partMent) + "%'";
+            sqlSting += " And 车牌号 LIKE '%" + EscapeSql(cCarCode) + "%' And B.groupShortName LIKE '%" + EscapeSql(partMent) + "%'";
             return dControl.gGetDataSetDataTable(sqlSting);
         }
 
@@ -240,8 +236,7 @@ namespace WeldeNix
             string sqlSting = "";
             gDataBaseOption dControl = new gDataBaseOption();
             sqlSting = " SELECT 车辆编号,车牌号,车型 AS 车辆类型,车辆品牌,车名 AS 车辆名称,颜色,状态,图片路径 FROM  车辆档案 WHERE 状态='待租' ";
-            string tempSqlSting = sqlSting;
-            sqlSting = tempSqlSting + " And 车牌号 LIKE '%" + EscapeSql(code) + "%' AND 车名 LIKE '%" + EscapeSql(name) + "%' " +
+            sqlSting += " And 车牌号 LIKE '%" + EscapeSql(code) + "%' AND 车名 LIKE '%" + EscapeSql(name) + "%' " +
                 " AND 车型 LIKE '%" + EscapeSql(type) + "%' AND 车辆品牌 LIKE '%" + EscapeSql(pinPai) + "%'";
             return dControl.gGetDataSetDataTable(sqlSting);
         }

@@ -88,7 +88,7 @@ namespace WeldeNix
             int carNo = 0;
             for (int i = 0; i <= sArray.Length - 1; i++)
             {
-                carNo = Convert.ToInt32(sArray[i].ToString());
+                carNo = Convert.ToInt32(sArray[i]);
                 // This checks whether the car has a pricing row for the user's group. If it has
                 // none, the car's own file supplies the price columns.
                 string strZuLin = " SELECT * FROM 租赁定价  WHERE 1=1 AND carID=" + carNo + " AND cGroupID=" + Convert.ToInt32(cCheckLogin.userTableList.Rows[0]["cGroupID"].ToString());

@@ -293,14 +293,14 @@ namespace WeldeNix
             return gOption.gGetDataSetDataTable(strSQL);
         }
 
-        public static bool cAdd_EditClient(int iCarID)
+        public static bool cAdd_EditClient(int iClientID)
         {
             string strSQL = "";
             gDataBaseOption gOption = new gDataBaseOption();
             strSQL += " UPDATE 客户档案 SET 黑名单='true' WHERE 1=1";
-            if (iCarID != 0)
+            if (iClientID != 0)
             {
-                strSQL = strSQL + " And ID=" + iCarID;//编辑
+                strSQL = strSQL + " And ID=" + iClientID;//编辑
             }
             return gOption.gDataTableOption(strSQL);
         }
@@ -308,14 +308,14 @@ namespace WeldeNix
 
      
 
-        public static bool cCancel_EditClient(int iCarID)
+        public static bool cCancel_EditClient(int iClientID)
         {
             string strSQL = "";
             gDataBaseOption gOption = new gDataBaseOption();
             strSQL += " UPDATE 客户档案 SET 黑名单='false' WHERE 1=1";
-            if (iCarID != 0)
+            if (iClientID != 0)
             {
-                strSQL = strSQL + " And ID=" + iCarID;//编辑
+                strSQL = strSQL + " And ID=" + iClientID;//编辑
             }
             return gOption.gDataTableOption(strSQL);
         }

@@ -176,7 +176,7 @@ namespace WeldeNix
 
             gDataBaseOption gOption = new gDataBaseOption();
 
-            int iCount = Convert.ToInt32(gOption.gGetFirstRowColumnsValue(strSQL));
+            int iCount = gOption.gGetFirstRowColumnsValue(strSQL);
 
             if (iCount > 0)//不能删除
             {

@@ -63,9 +63,7 @@ namespace WeldeNix
             // permitted.
             for (int i = 0; i <= arrayList.Count - 1; i++)
             {
-                cModelLimit cLimit = new cModelLimit();
-
-                cLimit = (WeldeNix.cModelLimit)arrayList[i];
+                cModelLimit cLimit = (cModelLimit)arrayList[i];
 
                 // This character separates statements inside the batch passed to
                 // gRunSQLTransaction.

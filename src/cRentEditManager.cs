@@ -64,9 +64,9 @@ namespace WeldeNix
         /// <returns></returns>
         public int cAdd_Save_EditCar(string cClientType,  string iCarID, int zID, ArrayList list)
         {
-            string sSQLLogin = "";
+            string sSQLRentEdit = "";
             int iCarReturnID = 0;
-            gDataBaseOption iDelClientInfoControl = new gDataBaseOption();
+            gDataBaseOption dControl = new gDataBaseOption();
             switch (cClientType)
             {
                 // Only "EDIT" is handled; any other type runs nothing and returns 0.
@@ -74,30 +74,30 @@ namespace WeldeNix
                     //如果没有换车
                     if (oldDate == changeDate)
                     {
-                        sSQLLogin = sSQLLogin + " UPDATE  车辆出租 SET 租赁类型='" + EscapeSql(rRentType) + "',车辆编号='" + EscapeSql(rCarID) + "',车牌号='" + EscapeSql(rCarCode) + "' WHERE ID=" + zID;
+                        sSQLRentEdit = sSQLRentEdit + " UPDATE  车辆出租 SET 租赁类型='" + EscapeSql(rRentType) + "',车辆编号='" + EscapeSql(rCarID) + "',车牌号='" + EscapeSql(rCarCode) + "' WHERE ID=" + zID;
                         // "‖" separates the statements that gRunSQLTransactionRetrunMaxID runs as
                         // one transaction, so every statement must be followed by it except the
                         // last.
-                        sSQLLogin = sSQLLogin + "‖";
+                        sSQLRentEdit = sSQLRentEdit + "‖";
                     }
                     else
                     {
                         //查找出旧的出租档案
-                        System.Data.DataTable a = iDelClientInfoControl.gGetDataSetDataTable("SELECT * FROM 车辆出租 WHERE ID=" + zID);
-                        sSQLLogin += " INSERT INTO 车辆出租 (cGroupID,合同号,客户编号,车辆编号,客户类型,车牌号,租赁类型,租赁模式,登记日期,租车时间,还车时间,押金,操作员,经手人,司机,状态,担保人,证件,证件号码,联系电话,所属单位,备注,分期结算,车损状况,附带信息)";
+                        DataTable dtOldRent = dControl.gGetDataSetDataTable("SELECT * FROM 车辆出租 WHERE ID=" + zID);
+                        sSQLRentEdit += " INSERT INTO 车辆出租 (cGroupID,合同号,客户编号,车辆编号,客户类型,车牌号,租赁类型,租赁模式,登记日期,租车时间,还车时间,押金,操作员,经手人,司机,状态,担保人,证件,证件号码,联系电话,所属单位,备注,分期结算,车损状况,附带信息)";
                         // The new record copies client, deposit and guarantor data from the old
-                        // row and takes a fresh contract number from getConCode("1001"); a.Rows[0]
+                        // row and takes a fresh contract number from getConCode("1001"); dtOldRent.Rows[0]
                         // assumes zID exists, otherwise this throws before anything runs.
-                        sSQLLogin += " VALUES (" + Convert.ToInt32(a.Rows[0]["cGroupID"].ToString()) + ",'" + gFormOption.getConCode("1001") + "','" + EscapeSql(a.Rows[0]["客户编号"].ToString()) + "','" + EscapeSql(rCarID) + "','" + EscapeSql(a.Rows[0]["客户类型"].ToString()) + "','" + EscapeSql(rCarCode) + "','" + EscapeSql(rRentType) + "','" + EscapeSql(a.Rows[0]["租赁模式"].ToString()) + "','" + changeDate + "','" + changeDate + "','" + EscapeSql(a.Rows[0]["还车时间"].ToString()) + "'," + Convert.ToSingle(a.Rows[0]["押金"].ToString()) + ",'" + EscapeSql(rDealMan) + "','" + EscapeSql(a.Rows[0]["经手人"].ToString()) + "','" + EscapeSql(a.Rows[0]["司机"].ToString()) + "','" + EscapeSql(a.Rows[0]["状态"].ToString()) + "','" + EscapeSql(a.Rows[0]["担保人"].ToString()) + "','" + EscapeSql(a.Rows[0]["证件"].ToString()) + "','" + EscapeSql(a.Rows[0]["证件号码"].ToString()) + "','" + EscapeSql(a.Rows[0]["联系电话"].ToString()) + "','" + EscapeSql(a.Rows[0]["所属单位"].ToString()) + "','" + EscapeSql(rRemark) + "','" + EscapeSql(a.Rows[0]["分期结算"].ToString()) + "','" + EscapeSql(rCarBreak) + "','" + EscapeSql(rCarAdd) + "') ";
-                        sSQLLogin = sSQLLogin + "‖";
+                        sSQLRentEdit += " VALUES (" + Convert.ToInt32(dtOldRent.Rows[0]["cGroupID"].ToString()) + ",'" + gFormOption.getConCode("1001") + "','" + EscapeSql(dtOldRent.Rows[0]["客户编号"].ToString()) + "','" + EscapeSql(rCarID) + "','" + EscapeSql(dtOldRent.Rows[0]["客户类型"].ToString()) + "','" + EscapeSql(rCarCode) + "','" + EscapeSql(rRentType) + "','" + EscapeSql(dtOldRent.Rows[0]["租赁模式"].ToString()) + "','" + changeDate + "','" + changeDate + "','" + EscapeSql(dtOldRent.Rows[0]["还车时间"].ToString()) + "'," + Convert.ToSingle(dtOldRent.Rows[0]["押金"].ToString()) + ",'" + EscapeSql(rDealMan) + "','" + EscapeSql(dtOldRent.Rows[0]["经手人"].ToString()) + "','" + EscapeSql(dtOldRent.Rows[0]["司机"].ToString()) + "','" + EscapeSql(dtOldRent.Rows[0]["状态"].ToString()) + "','" + EscapeSql(dtOldRent.Rows[0]["担保人"].ToString()) + "','" + EscapeSql(dtOldRent.Rows[0]["证件"].ToString()) + "','" + EscapeSql(dtOldRent.Rows[0]["证件号码"].ToString()) + "','" + EscapeSql(dtOldRent.Rows[0]["联系电话"].ToString()) + "','" + EscapeSql(dtOldRent.Rows[0]["所属单位"].ToString()) + "','" + EscapeSql(rRemark) + "','" + EscapeSql(dtOldRent.Rows[0]["分期结算"].ToString()) + "','" + EscapeSql(rCarBreak) + "','" + EscapeSql(rCarAdd) + "') ";
+                        sSQLRentEdit = sSQLRentEdit + "‖";
                         // Advances counter 1001 in the same batch, so the next getConCode call
                         // does not hand out the same contract number again.
-                        sSQLLogin += "UPDATE tbl_AutoCode SET cCodeID = cCodeID + 1 WHERE cCode=1001";
+                        sSQLRentEdit += "UPDATE tbl_AutoCode SET cCodeID = cCodeID + 1 WHERE cCode=1001";
 
-                        sSQLLogin = sSQLLogin + "‖";
+                        sSQLRentEdit = sSQLRentEdit + "‖";
                         //将上个出租档案结算
-                        sSQLLogin = sSQLLogin + " UPDATE  车辆出租 SET 实际还车时间='" + changeDate + "',还车时间='" + changeDate + "',状态='换车',押金=0 WHERE ID=" + zID;
-                        sSQLLogin = sSQLLogin + "‖";
+                        sSQLRentEdit = sSQLRentEdit + " UPDATE  车辆出租 SET 实际还车时间='" + changeDate + "',还车时间='" + changeDate + "',状态='换车',押金=0 WHERE ID=" + zID;
+                        sSQLRentEdit = sSQLRentEdit + "‖";
                     }
 
                     #region 更新车辆档案里程
@@ -105,34 +105,33 @@ namespace WeldeNix
                     // InvalidCastException.
                     for (int i = 0; i < list.Count; i++)
                     {
-                        cRentEditManager oclass = new cRentEditManager();
-                        oclass = (cRentEditManager)list[i];
-                        sSQLLogin = sSQLLogin + " UPDATE  车辆档案 SET 里程=" + oclass.nowPath + " WHERE 车辆编号=" + oclass.oneCar;
-                        sSQLLogin = sSQLLogin + "‖";
+                        cRentEditManager car = (cRentEditManager)list[i];
+                        sSQLRentEdit = sSQLRentEdit + " UPDATE  车辆档案 SET 里程=" + car.nowPath + " WHERE 车辆编号=" + car.oneCar;
+                        sSQLRentEdit = sSQLRentEdit + "‖";
                     }
                     #endregion
 
                     // Cars in iCarID are freed first and rCarID set to rented afterwards, so a car
                     // in both lists ends up rented.
-                    sSQLLogin = sSQLLogin + " UPDATE 车辆档案 SET 状态='待租' WHERE 车辆编号 IN (" + ToIdList(iCarID) + ")";
-                    sSQLLogin = sSQLLogin + "‖";
-                    sSQLLogin = sSQLLogin + " UPDATE 车辆档案 SET 状态='出租' WHERE 车辆编号 IN (" + ToIdList(rCarID) + ")";
+                    sSQLRentEdit = sSQLRentEdit + " UPDATE 车辆档案 SET 状态='待租' WHERE 车辆编号 IN (" + ToIdList(iCarID) + ")";
+                    sSQLRentEdit = sSQLRentEdit + "‖";
+                    sSQLRentEdit = sSQLRentEdit + " UPDATE 车辆档案 SET 状态='出租' WHERE 车辆编号 IN (" + ToIdList(rCarID) + ")";
 
                     // With the same cars, the batch returns the highest rental ID; otherwise it
                     // logs the change and returns the highest tbl_ChangeCar ID, so the meaning of
                     // the return value depends on this branch.
                     if (rCarID == iCarID)
                     {
-                        sSQLLogin = sSQLLogin + "‖" + " select MAX(ID) As iCarID FROM 车辆出租";
+                        sSQLRentEdit = sSQLRentEdit + "‖" + " select MAX(ID) As iCarID FROM 车辆出租";
                     }
                     else
                     {
-                        sSQLLogin = sSQLLogin + "‖";
-                        sSQLLogin += " INSERT INTO tbl_ChangeCar (rID,oldID,newID,changeDate,changeReson) VALUES (";
-                        sSQLLogin += " " + zID + ",'" + EscapeSql(oldCarCode) + "','" + EscapeSql(rCarCode) + "','" + changeDate + "','" + EscapeSql(changeReson) + "')";
-                        sSQLLogin = sSQLLogin + "‖" + " select MAX(cID) As ID FROM tbl_ChangeCar";
+                        sSQLRentEdit = sSQLRentEdit + "‖";
+                        sSQLRentEdit += " INSERT INTO tbl_ChangeCar (rID,oldID,newID,changeDate,changeReson) VALUES (";
+                        sSQLRentEdit += " " + zID + ",'" + EscapeSql(oldCarCode) + "','" + EscapeSql(rCarCode) + "','" + changeDate + "','" + EscapeSql(changeReson) + "')";
+                        sSQLRentEdit = sSQLRentEdit + "‖" + " select MAX(cID) As ID FROM tbl_ChangeCar";
                     }
-                    iCarReturnID = iDelClientInfoControl.gRunSQLTransactionRetrunMaxID(sSQLLogin);
+                    iCarReturnID = dControl.gRunSQLTransactionRetrunMaxID(sSQLRentEdit);
                     break;
             }
             return iCarReturnID;

@@ -454,7 +454,7 @@ namespace WeldeNix
             // cConCode, cCarCode, rentStart and rentEnd are set only here and are read by the
             // voucher printer.
             cConCode = manager.strContrantID;
-            manager.strCliID = Convert.ToInt32(GridCliList.Rows[0].Cells["客户编号"].Value);//客户编号            
+            manager.iCliID = Convert.ToInt32(GridCliList.Rows[0].Cells["客户编号"].Value);//客户编号            
             // Car numbers and plates are joined with commas in grid order, e.g. cars 12 and 15
             // give "12,15", with no trailing comma.
             for (int i = 0; i < GridCarList.Rows.Count; i++)//车辆编号车牌号
@@ -485,24 +485,24 @@ namespace WeldeNix
                 manager.strPreType = "多车租赁";
             }
             manager.strPreModes = comZuLinModey.Text;//租赁模式
-            manager.strRegDate = dtpRegDate.Value;//登记时间
+            manager.dRegDate = dtpRegDate.Value;//登记时间
 
             string dateCom = dtpComDate.Value.ToShortDateString();//起始日期
             string dateComSs = dtpComSfDate.Value.Hour.ToString();//起始时间
             // The stored start time is the start date plus the picked hour with minutes and
             // seconds zeroed, e.g. 14:35 is saved as 14:00:00. The end time below follows the same
             // rule.
-            manager.strPreDate = Convert.ToDateTime(dateCom + " " + dateComSs + ":00:00");
-            rentStart =  manager.strPreDate.ToString();
+            manager.dPreDate = Convert.ToDateTime(dateCom + " " + dateComSs + ":00:00");
+            rentStart =  manager.dPreDate.ToString();
 
             string dateDao = dtpDaoDate.Value.ToShortDateString();//结束日期
             string dateDaoSs = dtpDaoSfDate.Value.Hour.ToString();//结束时间
-            manager.strrTunDate = Convert.ToDateTime(dateDao + " " + dateDaoSs + ":00:00");
-            rentEnd = manager.strrTunDate.ToString();
+            manager.dReturnDate = Convert.ToDateTime(dateDao + " " + dateDaoSs + ":00:00");
+            rentEnd = manager.dReturnDate.ToString();
 
             // A deposit box that does not parse as a number, which can happen under manual entry,
             // saves nothing.
-            if (!float.TryParse(txtYaIinMoney.Text, out manager.strYaMoney))//押金
+            if (!float.TryParse(txtYaIinMoney.Text, out manager.fYaMoney))//押金
             {
                 gFormOption.userMessageBox("输入字符串有误，请重新输入!", "INFO");
                 return;
@@ -512,8 +512,8 @@ namespace WeldeNix
             manager.strDealer = txt_Dealer.Text;//操作员
             // GroupID is the booking store picked in the store combo; cGroupID is the operator's
             // own store read at login.
-            manager.strPartMent = GroupID  ;//所属门店
-            manager.strCaoZuoMent = cGroupID;//---操作门店【add】
+            manager.iPartMent = GroupID  ;//所属门店
+            manager.iCaoZuoMent = cGroupID;//---操作门店【add】
             // A return of 0 means the save failed; nothing on the form changes in that case.
             if (manager.cAdd_Save_EditCar("ADD", 0) == 0)
             {

@@ -10,22 +10,22 @@ namespace WeldeNix
     public class frmCarPrerentManager
     {
         //临时变量
-        public int strCliID;//客户
+        public int iCliID;//客户
         public string strContrantID;
         public string strCarID;//车辆编号
         public string strCliType;//客户类型
         public string strCarCode;//车牌号
         public string strPreType;//预租类型
         public string strPreModes;//租赁模式
-        public DateTime strRegDate;//登记日期
-        public DateTime strPreDate;//租车时间
-        public DateTime strrTunDate;//还车时间
-        public float strYaMoney;//押金
+        public DateTime dRegDate;//登记日期
+        public DateTime dPreDate;//租车时间
+        public DateTime dReturnDate;//还车时间
+        public float fYaMoney;//押金
         public string strPeople;//经手人
         public string strDriver;//司机
         public string strDealer;//操作员
-        public int strPartMent;//预租门店
-        public int strCaoZuoMent;//操作门店
+        public int iPartMent;//预租门店
+        public int iCaoZuoMent;//操作门店
 
         /// <summary>
         /// Only "ADD" does anything; any other value returns 0 without touching the database.
@@ -34,14 +34,14 @@ namespace WeldeNix
         public int cAdd_Save_EditCar(string cClientType, int iCarID)
         {
             string sqlStr = "";
-            int num = 0;
+            int iBookingID = 0;
             gDataBaseOption gData = new gDataBaseOption();
                 switch (cClientType)
                 {
                     case "ADD":
                         sqlStr += " INSERT INTO 车辆预租 (cGroupID,合同编号,客户编号,车辆编号,客户类型,车牌号,租赁类型,租赁模式,登记日期,租车时间,还车时间,";
-                        sqlStr += " 押金,经手人,司机,操作员,预租门店) " + " VALUES (" + strCaoZuoMent + ",'" + gSystemInfo.gSqlText(strContrantID) + "'," + strCliID + ",'" + gSystemInfo.gSqlText(strCarID) + "','" + gSystemInfo.gSqlText(strCliType) + "','" + gSystemInfo.gSqlText(strCarCode) + "','";
-                        sqlStr += gSystemInfo.gSqlText(strPreType) + "','" + gSystemInfo.gSqlText(strPreModes) + "','" + strRegDate + "','" + strPreDate + "','" + strrTunDate + "'," + strYaMoney + ",'" + gSystemInfo.gSqlText(strPeople) + "','" + gSystemInfo.gSqlText(strDriver) + "','" + gSystemInfo.gSqlText(strDealer) + "'," + strPartMent + ")";
+                        sqlStr += " 押金,经手人,司机,操作员,预租门店) " + " VALUES (" + iCaoZuoMent + ",'" + gSystemInfo.gSqlText(strContrantID) + "'," + iCliID + ",'" + gSystemInfo.gSqlText(strCarID) + "','" + gSystemInfo.gSqlText(strCliType) + "','" + gSystemInfo.gSqlText(strCarCode) + "','";
+                        sqlStr += gSystemInfo.gSqlText(strPreType) + "','" + gSystemInfo.gSqlText(strPreModes) + "','" + dRegDate + "','" + dPreDate + "','" + dReturnDate + "'," + fYaMoney + ",'" + gSystemInfo.gSqlText(strPeople) + "','" + gSystemInfo.gSqlText(strDriver) + "','" + gSystemInfo.gSqlText(strDealer) + "'," + iPartMent + ")";
 
                         // strCarID may hold several comma-separated car numbers; every one of them
                         // is marked 预租 in the same batch as the booking insert.
@@ -54,12 +54,12 @@ namespace WeldeNix
                         // The returned number is the largest booking ID and stands for the new row
                         // only while no other insert comes between.
                         sqlStr += gSystemInfo.gArrSplit + " select MAX(ID) As iCarID FROM 车辆预租";
-                        num = gData.gRunSQLTransactionRetrunMaxID(sqlStr);
+                        iBookingID = gData.gRunSQLTransactionRetrunMaxID(sqlStr);
                         break;
                     default:
                         break;
                 }
-            return num;
+            return iBookingID;
         }
         /// <summary>
         /// 获取预租模式

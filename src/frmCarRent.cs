@@ -655,7 +655,7 @@ namespace WeldeNix
                     cCarRentManager.rDriver = txt_Driver.Text;
                     // GroupID comes from the branch combo's SelectedValueChanged handler, not from
                     // the text shown. It stays 0 if no name ever matched.
-                    cCarRentManager.strPartMent =GroupID;
+                    cCarRentManager.rGroupID =GroupID;
                     cCarRentManager.rCarBreak = txt_CarBreak.Text;
                     //获取车辆附加信息
                     foreach (Control c in groupI.Controls)

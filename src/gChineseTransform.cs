@@ -20,13 +20,13 @@ namespace WeldeNix
             this.strTransform_Result = strSpell;
         }
 
-        public string getSpell(string strNn)
+        public string getSpell(string strChar)
         {
-            Byte[] mByte = System.Text.Encoding.Default.GetBytes(strNn);
+            Byte[] mByte = System.Text.Encoding.Default.GetBytes(strChar);
             if (mByte.Length > 1)
             {
-                int i1 = (short)mByte[0];
-                int i2 = (short)mByte[1];
+                int i1 = mByte[0];
+                int i2 = mByte[1];
                 int intNum = i1 * 256 + i2;
                 int[] TableInt = new int[26] {45217,45253,45761,46318,46826,47010,47297,47614,48119,48119,
 				49062,49324,49896,50371,50614,50622,50906,51387,51446,52218,52698,52698,52698,52980,53689,54481};
@@ -43,13 +43,13 @@ namespace WeldeNix
                     }
                     if (TableInt[i] <= intNum && intNum < endInt)
                     {
-                        Byte[] bret = new Byte[1] { (Byte)((Int32)65 + i) };
+                        Byte[] bret = new Byte[1] { (Byte)(65 + i) };
                         return System.Text.Encoding.Default.GetString(bret);
                     }
                 }
-                if (strNn.CompareTo("?") > 0)
+                if (strChar.CompareTo("?") > 0)
                 {
-                    return this.GetGbkX(strNn);
+                    return this.GetGbkX(strChar);
                 }
                 else
                 {
@@ -58,13 +58,13 @@ namespace WeldeNix
             }
             else
             {
-                if (strNn.CompareTo("?") > 0)
+                if (strChar.CompareTo("?") > 0)
                 {
-                    return this.GetGbkX(strNn);
+                    return this.GetGbkX(strChar);
                 }
                 else
                 {
-                    return (strNn);
+                    return (strChar);
                 }
             }
         }

@@ -64,8 +64,7 @@ namespace WeldeNix
                 Conn.Open();
                 // A statement with no row gives a null scalar, and ToString then throws, so the
                 // caller sees 0 just as for a database error.
-                int Name = Convert.ToInt32(Cmd.ExecuteScalar().ToString());
-                return Name;
+                return Convert.ToInt32(Cmd.ExecuteScalar().ToString());
             }
             catch
             {
@@ -184,7 +183,7 @@ namespace WeldeNix
                 Cmd.Transaction = Trans;
                 for (int i = 0; i <= str.Length - 1; i++)
                 {
-                    Cmd.CommandText = str[i].ToString();
+                    Cmd.CommandText = str[i];
                     Cmd.ExecuteNonQuery();
                 }
                 Trans.Commit();
@@ -218,24 +217,24 @@ namespace WeldeNix
             {
                 int number = 0;
                 Conn.Open();
-                string[] Array = strSQL.Split(Convert.ToChar("‖"));
+                string[] str = strSQL.Split(Convert.ToChar("‖"));
                
                 Cmd.Connection = Conn;
                 Trans = Conn.BeginTransaction();
                 Cmd.Transaction = Trans;
-                for (int i = 0; i <= Array.Length - 1; i++)
+                for (int i = 0; i <= str.Length - 1; i++)
                 {
 
                     // Earlier statements run only for effect; the last one's scalar, such as a new
                     // identity read inside the transaction, becomes the result.
-                    if (i != Array.Length - 1)
+                    if (i != str.Length - 1)
                     {
-                        Cmd.CommandText = Array[i].ToString();
+                        Cmd.CommandText = str[i];
                         Cmd.ExecuteScalar();
                     }
                     else
                     {
-                        Cmd.CommandText = Array[i].ToString();
+                        Cmd.CommandText = str[i];
                         // A NULL scalar, such as MAX over a table just emptied, counts as 0.
                         object scalar = Cmd.ExecuteScalar();
                         number = scalar is DBNull ? 0 : Convert.ToInt32(scalar);

@@ -65,8 +65,7 @@ namespace WeldeNix
                 Conn.Open();
                 // ToString on a null scalar throws, so a statement returning no row yields 0, the
                 // same as a real failure.
-                int Name = Convert.ToInt32(Cmd.ExecuteScalar().ToString());
-                return Name;
+                return Convert.ToInt32(Cmd.ExecuteScalar().ToString());
             }
             catch
             {
@@ -130,7 +129,7 @@ namespace WeldeNix
                 Cmd.Transaction = Trans;
                 for (int i = 0; i <= str.Length - 1; i++)
                 {
-                    Cmd.CommandText = str[i].ToString();
+                    Cmd.CommandText = str[i];
                     Cmd.ExecuteNonQuery();
                 }
                 Trans.Commit();
@@ -164,24 +163,24 @@ namespace WeldeNix
             {
                 int number = 0;
                 Conn.Open();
-                string[] Array = strSQL.Split(Convert.ToChar("‖"));
+                string[] str = strSQL.Split(Convert.ToChar("‖"));
                
                 Cmd.Connection = Conn;
                 Trans = Conn.BeginTransaction();
                 Cmd.Transaction = Trans;
-                for (int i = 0; i <= Array.Length - 1; i++)
+                for (int i = 0; i <= str.Length - 1; i++)
                 {
 
                     // Only the last statement's scalar is kept; for "INSERT…‖SELECT MAX(ID)…" the
                     // number comes from the SELECT, seen inside the same transaction.
-                    if (i != Array.Length - 1)
+                    if (i != str.Length - 1)
                     {
-                        Cmd.CommandText = Array[i].ToString();
+                        Cmd.CommandText = str[i];
                         Cmd.ExecuteScalar();
                     }
                     else
                     {
-                        Cmd.CommandText = Array[i].ToString();
+                        Cmd.CommandText = str[i];
                         // A NULL or missing result, such as MAX over a table just emptied, counts as 0.
                         object scalar = Cmd.ExecuteScalar();
                         number = scalar is DBNull ? 0 : Convert.ToInt32(scalar);

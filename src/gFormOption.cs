@@ -77,7 +77,7 @@ namespace WeldeNix
         {
             // The toolbar must have at least five items, because indexes 0 to 4 are set directly
             // and fewer items throw. Unknown tags leave every state unchanged.
-            switch (tsButtonTag.ToString())
+            switch (tsButtonTag)
             {
                 case "BUTTON_ADD":
                     tsButton.Items[0].Enabled = false;
@@ -192,11 +192,9 @@ namespace WeldeNix
             }
             else
             {
-                int id = Convert.ToInt32(cCheckLogin.userTableList.Rows[0]["uID"].ToString());
-                System.Data.DataTable aa = gSystemInfo.gUserLimitTable;
                 // The module tag is placed inside quotes in the filter, so a tag containing a
                 // single quote changes the expression.
-                DataRow[] dr= aa.Select("cModelTag='" + strModelTag + "'");
+                DataRow[] dr= gSystemInfo.gUserLimitTable.Select("cModelTag='" + strModelTag + "'");
                 if (dr.Length > 0)
                 {
                     // A flag of 0 means allowed. Any other number denies, and a non-numeric value
@@ -233,9 +231,7 @@ namespace WeldeNix
             }
             else
             {
-                int id = Convert.ToInt32(cCheckLogin.userTableList.Rows[0]["uID"].ToString());
-                System.Data.DataTable aa = gSystemInfo.gUserLimitTable;
-                DataRow[] dr = aa.Select("cModelTag='" + strModelTag + "'");
+                DataRow[] dr = gSystemInfo.gUserLimitTable.Select("cModelTag='" + strModelTag + "'");
                 if (dr.Length > 0)
                 {
                     if (Convert.ToInt32(dr[0]["cAddFlag"].ToString()) == 0)
@@ -268,9 +264,7 @@ namespace WeldeNix
             }
             else
             {
-                int id = Convert.ToInt32(cCheckLogin.userTableList.Rows[0]["uID"].ToString());
-                System.Data.DataTable aa = gSystemInfo.gUserLimitTable;
-                DataRow[] dr = aa.Select("cModelTag='" + strModelTag + "'");
+                DataRow[] dr = gSystemInfo.gUserLimitTable.Select("cModelTag='" + strModelTag + "'");
                 if (dr.Length > 0)
                 {
                     if (Convert.ToInt32(dr[0]["cEditFlag"].ToString()) == 0)
@@ -303,9 +297,7 @@ namespace WeldeNix
             }
             else
             {
-                int id = Convert.ToInt32(cCheckLogin.userTableList.Rows[0]["uID"].ToString());
-                System.Data.DataTable aa = gSystemInfo.gUserLimitTable;
-                DataRow[] dr = aa.Select("cModelTag='" + strModelTag + "'");
+                DataRow[] dr = gSystemInfo.gUserLimitTable.Select("cModelTag='" + strModelTag + "'");
                 if (dr.Length > 0)
                 {
                     if (Convert.ToInt32(dr[0]["cDelFlag"].ToString()) == 0)
@@ -332,8 +324,7 @@ namespace WeldeNix
         public static string strRetrunNonlicetCode(string strUserCode)
         {
             // Only single quotes are removed; other characters pass through unchanged.
-            string strValue = strUserCode.Replace("'", "").ToString();
-            return strValue;
+            return strUserCode.Replace("'", "");
         }
 
         //设置表格头排序
@@ -381,11 +372,8 @@ namespace WeldeNix
         /// </summary>
         public static string gReturnRunPath()
         {
-            string sRtn;
-
             // The result ends with a backslash, so callers append only a file name.
-            sRtn = System.Windows.Forms.Application.StartupPath + "\\AddFiles\\";
-            return sRtn;
+            return System.Windows.Forms.Application.StartupPath + "\\AddFiles\\";
         }
 
         /// <summary>
@@ -450,7 +438,7 @@ namespace WeldeNix
             {
                 objFrm.ImeMode = ImeMode.OnHalf;  //全角半角切换设定
                 objFrm.KeyPreview = true;         //按键捕捉判断
-                objFrm.Tag = strFormTag.ToString(); ;
+                objFrm.Tag = strFormTag;
                 // A handler is added on every call, so showing the same form instance again adds
                 // another subscription.
                 objFrm.FormClosing += new FormClosingEventHandler(objFrm_FormClosing);
@@ -510,7 +498,7 @@ namespace WeldeNix
 
                 // Forms whose name contains "frmRpt" get the Excel icon, which replaces the system
                 // icon set just above.
-                if (objFrm.Name.ToString().Contains("frmRpt"))
+                if (objFrm.Name.Contains("frmRpt"))
                 {
                     if (File.Exists(Application.StartupPath + "\\Image\\ExcelIcon.ico"))
                     {

@@ -21,7 +21,7 @@ namespace WeldeNix
             string[] sNumUnits = new string[] {"元","拾","佰","仟",
              "万","拾","佰","仟","亿","拾","佰","仟",
              "万","拾","佰","仟","兆","拾","佰","仟",
-             "万","拾","佰","仟","亿","拾","佰","仟","京"}; ;
+             "万","拾","佰","仟","亿","拾","佰","仟","京"};
             string[] sUppers = new string[] { "零", "壹", "貳", "叁", "肆", "伍", "陆", "柒", "捌", "玖" };
             //要注意更改转换为字符串的串，最好不要带千分间隔符,最好转换为2的整数倍；
             string sNum = GetDecimal(GetDecimal(oNum, 0, 5)).ToString();
@@ -88,7 +88,7 @@ namespace WeldeNix
         {
             return UpperMoney(sNum, sUpperNum, upperUnit, false);
         }
-        private static string UpperMoney(string sNum, string[] sUpperNum, string[] upperUnit, bool b)
+        private static string UpperMoney(string sNum, string[] sUpperNum, string[] upperUnit, bool bIsFraction)
         {
             char[] sChar = sNum.ToCharArray();
             System.Text.StringBuilder result = new System.Text.StringBuilder();
@@ -98,14 +98,14 @@ namespace WeldeNix
                 string sUnit = string.Empty;
                 if (j != 0)
                 {
-                    if (b) sUnit = upperUnit[i];
+                    if (bIsFraction) sUnit = upperUnit[i];
                     else sUnit = upperUnit[sNum.Length - i - 1];
                 }
                 else
                 {
                     // A zero still gets its unit at positions 1, 5, 9 and so on from the right, so
                     // 元, 万 and 亿 stay in the text; fractions never get one.
-                    if (AddUnitAtZero(sNum.Length - i)) if (!b) sUnit = upperUnit[sNum.Length - i - 1];
+                    if (AddUnitAtZero(sNum.Length - i)) if (!bIsFraction) sUnit = upperUnit[sNum.Length - i - 1];
                 }
                 result.Append(sUpperNum[j] + sUnit);
             }

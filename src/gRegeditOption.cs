@@ -10,20 +10,20 @@ namespace WeldeNix
         /// </summary>
         public static string ReadRegistInfo(string lpName)
         {
-            string mis = "";                                    //函数的返回字符串
+            string strValue = "";                                    //函数的返回字符串
             try
             {
                 RegistryKey mKey = Registry.CurrentUser;
                 using (RegistryKey mSoft = mKey.OpenSubKey("Software\\Microsoft\\Windows\\WeldeNix", true))
                 {
-                    mis = mSoft.GetValue(lpName).ToString();    //得到注冊表lpName值
+                    strValue = mSoft.GetValue(lpName).ToString();    //得到注冊表lpName值
                 }
             }
             catch
             {
 
             }
-            return mis;                                         //返回注冊表的值
+            return strValue;                                         //返回注冊表的值
         }
 
         public static void WriteRegistInfo(string lpName, string lpKey)
@@ -70,8 +70,7 @@ namespace WeldeNix
         {
             try
             {
-                string strTemp = ReadRegistInfo(lpName);
-                return strTemp;
+                return ReadRegistInfo(lpName);
             }
             catch
             {

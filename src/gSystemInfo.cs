@@ -74,7 +74,7 @@ namespace WeldeNix
                                 excelName = sfdMain.FileName;
                                 // The check looks for ".xls" anywhere in the path, so a name like
                                 // a.xls.bak gets no extension added.
-                                if (!excelName.ToString().Contains(".xls"))
+                                if (!excelName.Contains(".xls"))
                                 {
                                     excelName = excelName + ".xls";
                                 }

@@ -23,32 +23,32 @@ namespace WeldeNix
         /// </summary>
         public void rTreeSave_Edit_Del(DataTable dLpTreeTable, string strType, int iTreeID)
         {
-            string sqlUserAnd = "";
+            string sqlStr = "";
             gDataBaseOption gdb = new gDataBaseOption();
             switch (strType)
             { 
                 case "ADD":
                     // The column list is left out, so the values must follow the table's column
                     // order after the identity cID.
-                    sqlUserAnd = " INSERT INTO tbl_SelectDataReport VALUES (" + iTreeLastID + ",'" + gSystemInfo.gSqlText(strTreeName) + "','" + gSystemInfo.gSqlText(strTreeRemark) + "')";
-                    sqlUserAnd += gSystemInfo.gArrSplit;
+                    sqlStr = " INSERT INTO tbl_SelectDataReport VALUES (" + iTreeLastID + ",'" + gSystemInfo.gSqlText(strTreeName) + "','" + gSystemInfo.gSqlText(strTreeRemark) + "')";
+                    sqlStr += gSystemInfo.gArrSplit;
                     // @@IDENTITY gives this connection's last identity value, the new node's cID.
-                    sqlUserAnd += " SELECT @@IDENTITY AS cID";
-                    int selectNumber = gdb.gRunSQLTransactionRetrunMaxID(sqlUserAnd);
+                    sqlStr += " SELECT @@IDENTITY AS cID";
+                    int selectNumber = gdb.gRunSQLTransactionRetrunMaxID(sqlStr);
                     dAddTreeTable(dLpTreeTable, selectNumber);
                     break;
                 case "EDIT":
-                    sqlUserAnd = " UPDATE tbl_SelectDataReport SET cSelectName='" + gSystemInfo.gSqlText(strTreeName) + "',cRemark='" + gSystemInfo.gSqlText(strTreeRemark) + "' WHERE cID=" + iTreeID + "";
-                    gdb.gDataTableOption(sqlUserAnd);
+                    sqlStr = " UPDATE tbl_SelectDataReport SET cSelectName='" + gSystemInfo.gSqlText(strTreeName) + "',cRemark='" + gSystemInfo.gSqlText(strTreeRemark) + "' WHERE cID=" + iTreeID + "";
+                    gdb.gDataTableOption(sqlStr);
                     dEditTreeTable(dLpTreeTable, iTreeID);
                     break;
                 case "DEL":
                     // The child report settings go first, while tbl_ReportSetup still links rptID
                     // to cTempID. The tbl_ReportSetup row is not removed here.
-                    sqlUserAnd = " DELETE FROM tbl_ChildReportSetup WHERE cTempID=(SELECT cTempID FROM tbl_ReportSetup WHERE rptID=" + iTreeID + ")";
-                    sqlUserAnd += gSystemInfo.gArrSplit;
-                    sqlUserAnd += " DELETE FROM tbl_SelectDataReport WHERE cID=" + iTreeID + "";
-                    gdb.gRunSQLTransaction(sqlUserAnd);
+                    sqlStr = " DELETE FROM tbl_ChildReportSetup WHERE cTempID=(SELECT cTempID FROM tbl_ReportSetup WHERE rptID=" + iTreeID + ")";
+                    sqlStr += gSystemInfo.gArrSplit;
+                    sqlStr += " DELETE FROM tbl_SelectDataReport WHERE cID=" + iTreeID + "";
+                    gdb.gRunSQLTransaction(sqlStr);
                     dDelTreeTable(dLpTreeTable, iTreeID);
                     break;
                 default:
@@ -127,11 +127,10 @@ namespace WeldeNix
             try
             {
                 sqlStr = " SELECT cTempID FROM tbl_ReportSetup WHERE rptID=" + iSelectKey + "";
-                // If no row exists, Convert gives 0 or throws. A throw is caught below and means
-                // there is no setup to swap.
-                int iSelectTempID = Convert.ToInt32(gdb.gGetFirstRowColumnsValue(sqlStr));
+                // If no row exists, or the query fails, the lookup gives 0.
+                int iSelectTempID = gdb.gGetFirstRowColumnsValue(sqlStr);
                 sqlStr = " SELECT cTempID FROM tbl_ReportSetup WHERE rptID=" + iReplaceKey + "";
-                int iReplaceTempID = Convert.ToInt32(gdb.gGetFirstRowColumnsValue(sqlStr));
+                int iReplaceTempID = gdb.gGetFirstRowColumnsValue(sqlStr);
                 // Both cTempID values are read before either update, so the two rptID values swap
                 // without overwriting each other.
                 sqlStr = "UPDATE tbl_ReportSetup SET rptID=" + iReplaceKey + " WHERE cTempID=" + iSelectTempID + "";

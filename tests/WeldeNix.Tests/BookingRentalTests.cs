@@ -107,18 +107,18 @@ namespace WeldeNix.Tests
         {
             frmCarPrerentManager booking = new frmCarPrerentManager();
             booking.strContrantID = "B0001";
-            booking.strCliID = 1;
+            booking.iCliID = 1;
             booking.strCarID = "3";
             booking.strCarCode = "京A10003";
             booking.strPreType = "单车租赁";
             booking.strPreModes = "日租";
-            booking.strRegDate = DateTime.Now;
-            booking.strPreDate = DateTime.Today;
-            booking.strrTunDate = DateTime.Today.AddDays(2);
-            booking.strYaMoney = 6000;
+            booking.dRegDate = DateTime.Now;
+            booking.dPreDate = DateTime.Today;
+            booking.dReturnDate = DateTime.Today.AddDays(2);
+            booking.fYaMoney = 6000;
             booking.strDriver = "否";
-            booking.strPartMent = 1;
-            booking.strCaoZuoMent = 1;
+            booking.iPartMent = 1;
+            booking.iCaoZuoMent = 1;
             Assert.True(booking.cAdd_Save_EditCar("ADD", 0) > 0);
         }
 

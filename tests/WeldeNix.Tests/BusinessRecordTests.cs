@@ -20,16 +20,16 @@ namespace WeldeNix.Tests
         {
             frmCarPrerentManager booking = new frmCarPrerentManager();
             booking.strContrantID = "B0009";
-            booking.strCliID = 1;
+            booking.iCliID = 1;
             booking.strCarID = "1,2";
             booking.strCarCode = "京A10001,京A10002";
             booking.strPreType = "多车租赁";
             booking.strPreModes = "日租";
-            booking.strRegDate = DateTime.Now;
-            booking.strPreDate = DateTime.Today;
-            booking.strrTunDate = DateTime.Today.AddDays(1);
-            booking.strPartMent = 1;
-            booking.strCaoZuoMent = 1;
+            booking.dRegDate = DateTime.Now;
+            booking.dPreDate = DateTime.Today;
+            booking.dReturnDate = DateTime.Today.AddDays(1);
+            booking.iPartMent = 1;
+            booking.iCaoZuoMent = 1;
             int yID = booking.cAdd_Save_EditCar("ADD", 0);
             Assert.Equal(new[] { "总店" }, Db.Column(cCarCancelManager.getOrdInfo(yID), "预租门店"));
             Assert.Equal(2, cCarCancelManager.getAllCar("1,2").Rows.Count);
@@ -73,7 +73,7 @@ namespace WeldeNix.Tests
             rent.rRegDate = DateTime.Now;
             rent.rRentDate = DateTime.Today;
             rent.rReturnDate = DateTime.Today.AddDays(1);
-            rent.strPartMent = 1;
+            rent.rGroupID = 1;
             int id = rent.cAdd_Save_EditCar("ADD", 0, 0, new ArrayList());
             cCarRenewalManager renewal = new cCarRenewalManager();
             Assert.Contains("张三  京A10004", Db.Column(renewal.getContentNumTalbes(), "合同号"));
@@ -97,14 +97,14 @@ namespace WeldeNix.Tests
         {
             frmCarPrerentManager booking = new frmCarPrerentManager();
             booking.strContrantID = "B0011";
-            booking.strCliID = 3;
+            booking.iCliID = 3;
             booking.strCarID = "2";
             booking.strCarCode = "京A10002";
-            booking.strRegDate = DateTime.Now;
-            booking.strPreDate = DateTime.Today;
-            booking.strrTunDate = DateTime.Today.AddDays(2);
-            booking.strPartMent = 1;
-            booking.strCaoZuoMent = 1;
+            booking.dRegDate = DateTime.Now;
+            booking.dPreDate = DateTime.Today;
+            booking.dReturnDate = DateTime.Today.AddDays(2);
+            booking.iPartMent = 1;
+            booking.iCaoZuoMent = 1;
             booking.cAdd_Save_EditCar("ADD", 0);
             Assert.Equal(new[] { "B0011" }, Db.Column(cFindListManager.OrderCarDetailed(" AND 姓名='王五'"), "合同编号"));
             Assert.Equal(new[] { "京A10002" }, Db.Column(cFindListManager.CarYuRentDetailed(), "车牌号"));

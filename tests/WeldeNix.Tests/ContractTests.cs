@@ -32,7 +32,7 @@ namespace WeldeNix.Tests
             rent.rRentDate = start;
             rent.rReturnDate = end;
             rent.rRentMoney = deposit;
-            rent.strPartMent = 1;
+            rent.rGroupID = 1;
             Assert.True(rent.cAdd_Save_EditCar("ADD", 0, 0, new ArrayList()) > 0);
             return Convert.ToInt32(Db.Value("SELECT MAX(ID) FROM 车辆出租"));
         }

@@ -103,15 +103,15 @@ namespace WeldeNix.Tests
             // The booking list shows 姓名+'  '+LEFT(登记日期,10).
             frmCarPrerentManager booking = new frmCarPrerentManager();
             booking.strContrantID = "B1";
-            booking.strCliID = 1;
+            booking.iCliID = 1;
             booking.strCarID = "1";
             booking.strCarCode = "京A10001";
             booking.strPreModes = "日租";
-            booking.strRegDate = new DateTime(2026, 3, 4, 10, 30, 0);
-            booking.strPreDate = booking.strRegDate;
-            booking.strrTunDate = booking.strRegDate.AddDays(2);
-            booking.strPartMent = 1;
-            booking.strCaoZuoMent = 1;
+            booking.dRegDate = new DateTime(2026, 3, 4, 10, 30, 0);
+            booking.dPreDate = booking.dRegDate;
+            booking.dReturnDate = booking.dRegDate.AddDays(2);
+            booking.iPartMent = 1;
+            booking.iCaoZuoMent = 1;
             Assert.True(booking.cAdd_Save_EditCar("ADD", 0) > 0);
             Assert.Contains("张三  2026-03-04", cCarRentManager.getOrdCode().Rows.Cast<DataRow>().Select(r => r["合同号"].ToString()));
         }

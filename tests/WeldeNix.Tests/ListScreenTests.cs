@@ -28,7 +28,7 @@ namespace WeldeNix.Tests
             rent.rRentDate = start;
             rent.rReturnDate = start.AddDays(30);
             rent.rRentMoney = deposit;
-            rent.strPartMent = 1;
+            rent.rGroupID = 1;
             Assert.True(rent.cAdd_Save_EditCar("ADD", 0, 0, new ArrayList()) > 0);
         }
 
