@@ -19,7 +19,7 @@ namespace WeldeNix
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.gridPrint = new FlexCell.Grid();
             this.Month = new System.Windows.Forms.MonthCalendar();
-            this.dataGridView1 = new System.Windows.Forms.DataGridView();
+            this.dgvCheckList = new System.Windows.Forms.DataGridView();
             this.carID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.车牌号 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.上次验车日期 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -29,14 +29,14 @@ namespace WeldeNix
             this.btn_Ok = new System.Windows.Forms.Button();
             this.btn_Close = new System.Windows.Forms.Button();
             this.groupBox1.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvCheckList)).BeginInit();
             this.SuspendLayout();
             // 
             // groupBox1
             // 
             this.groupBox1.Controls.Add(this.gridPrint);
             this.groupBox1.Controls.Add(this.Month);
-            this.groupBox1.Controls.Add(this.dataGridView1);
+            this.groupBox1.Controls.Add(this.dgvCheckList);
             this.groupBox1.Location = new System.Drawing.Point(6, 4);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new System.Drawing.Size(484, 309);
@@ -64,28 +64,28 @@ namespace WeldeNix
             this.Month.TabIndex = 7;
             this.Month.DateSelected += new System.Windows.Forms.DateRangeEventHandler(this.Month_DateSelected);
             // 
-            // dataGridView1
+            // dgvCheckList
             // 
-            this.dataGridView1.AllowUserToAddRows = false;
-            this.dataGridView1.AllowUserToResizeRows = false;
-            this.dataGridView1.BackgroundColor = System.Drawing.Color.White;
-            this.dataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.dgvCheckList.AllowUserToAddRows = false;
+            this.dgvCheckList.AllowUserToResizeRows = false;
+            this.dgvCheckList.BackgroundColor = System.Drawing.Color.White;
+            this.dgvCheckList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvCheckList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.下次验车日期,
             this.carID,
             this.车牌号,
             this.上次验车日期,
             this.本次验车日期});
-            this.dataGridView1.Location = new System.Drawing.Point(6, 17);
-            this.dataGridView1.MultiSelect = false;
-            this.dataGridView1.Name = "dataGridView1";
-            this.dataGridView1.RowHeadersVisible = false;
-            this.dataGridView1.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.AutoSizeToAllHeaders;
-            this.dataGridView1.RowTemplate.Height = 23;
-            this.dataGridView1.Size = new System.Drawing.Size(472, 283);
-            this.dataGridView1.TabIndex = 0;
-            this.dataGridView1.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellDoubleClick);
-            this.dataGridView1.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellContentClick);
+            this.dgvCheckList.Location = new System.Drawing.Point(6, 17);
+            this.dgvCheckList.MultiSelect = false;
+            this.dgvCheckList.Name = "dgvCheckList";
+            this.dgvCheckList.RowHeadersVisible = false;
+            this.dgvCheckList.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.AutoSizeToAllHeaders;
+            this.dgvCheckList.RowTemplate.Height = 23;
+            this.dgvCheckList.Size = new System.Drawing.Size(472, 283);
+            this.dgvCheckList.TabIndex = 0;
+            this.dgvCheckList.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvCheckList_CellDoubleClick);
+            this.dgvCheckList.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvCheckList_CellContentClick);
             // 
             // carID
             // 
@@ -172,13 +172,13 @@ namespace WeldeNix
             this.Text = "车辆检验";
             this.Load += new System.EventHandler(this.frmCarCheck_Load);
             this.groupBox1.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvCheckList)).EndInit();
             this.ResumeLayout(false);
 
         }
 
         private System.Windows.Forms.GroupBox groupBox1;
-        private System.Windows.Forms.DataGridView dataGridView1;
+        private System.Windows.Forms.DataGridView dgvCheckList;
         private System.Windows.Forms.Button btn_Print;
         private System.Windows.Forms.Button btn_Ok;
         private System.Windows.Forms.Button btn_Close;

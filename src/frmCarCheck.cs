@@ -18,30 +18,27 @@ namespace WeldeNix
         private void frmCarCheck_Load(object sender, EventArgs e)
         {
             Month.Visible = false;
-            DataTable dt = new DataTable();
-            dt = cCarCheckManager.getCheckCar();
+            DataTable dt = cCarCheckManager.getCheckCar();
             if (dt.Rows.Count > 0)
             {
-                dataGridView1.DataSource = dt;
-                dataGridView1.Columns[0].Width = 80;
-                dataGridView1.Columns[1].Width = 80;
-                dataGridView1.Columns[2].Width = 80;
-                dataGridView1.Columns[3].Width = 120;
-                dataGridView1.Columns[4].Width = 120;
+                dgvCheckList.DataSource = dt;
+                dgvCheckList.Columns[0].Width = 80;
+                dgvCheckList.Columns[1].Width = 80;
+                dgvCheckList.Columns[2].Width = 80;
+                dgvCheckList.Columns[3].Width = 120;
+                dgvCheckList.Columns[4].Width = 120;
            }
         }
 
-        private void dataGridView1_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        private void dgvCheckList_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            int icol = e.ColumnIndex;
-           
         }
 
         private void Month_DateSelected(object sender, DateRangeEventArgs e)
         {
             if (iCol == 0)
             {
-                DataGridViewCell cell = dataGridView1.Rows[iRow].Cells[iCol];
+                DataGridViewCell cell = dgvCheckList.Rows[iRow].Cells[iCol];
                 DateTime tt = Month.SelectionStart;
                 tt = tt.Date;
                 cell.Value = tt.ToShortDateString();
@@ -49,9 +46,9 @@ namespace WeldeNix
             }
         }
 
-        private void dataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        private void dgvCheckList_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex == dataGridView1.Columns[0].Index)
+            if (e.ColumnIndex == dgvCheckList.Columns[0].Index)
             {
                 iRow = e.RowIndex;
                 iCol = e.ColumnIndex;
@@ -78,18 +75,18 @@ namespace WeldeNix
             }
            
             ArrayList arr = new ArrayList();
-            if (dataGridView1.Rows.Count > 0)
+            if (dgvCheckList.Rows.Count > 0)
             {
-                for (int i = 0; i < dataGridView1.Rows.Count; i++)
+                for (int i = 0; i < dgvCheckList.Rows.Count; i++)
                 {
                     try
                     {
-                        if (dataGridView1.Rows[i].Cells[0].Value.ToString() != "")
+                        if (dgvCheckList.Rows[i].Cells[0].Value.ToString() != "")
                         {
                             cCarCheckManager obj = new cCarCheckManager();
-                            obj.carID = Convert.ToInt32(dataGridView1.Rows[i].Cells[1].Value);
-                            obj.thisDate = Convert.ToDateTime(dataGridView1.Rows[i].Cells[4].Value);
-                            obj.nextDate = Convert.ToDateTime(dataGridView1.Rows[i].Cells[0].Value);
+                            obj.carID = Convert.ToInt32(dgvCheckList.Rows[i].Cells[1].Value);
+                            obj.thisDate = Convert.ToDateTime(dgvCheckList.Rows[i].Cells[4].Value);
+                            obj.nextDate = Convert.ToDateTime(dgvCheckList.Rows[i].Cells[0].Value);
                             arr.Add(obj);
                         }
                     }
@@ -107,16 +104,15 @@ namespace WeldeNix
                 }
                 else
                 {
-                    DataTable dt = new DataTable();
-                    dt = cCarCheckManager.getCheckCar();
-                    dataGridView1.DataSource = dt;
+                    DataTable dt = cCarCheckManager.getCheckCar();
+                    dgvCheckList.DataSource = dt;
                     if (dt.Rows.Count > 0)
                     {
-                        dataGridView1.Columns[0].Width = 80;
-                        dataGridView1.Columns[1].Width = 80;
-                        dataGridView1.Columns[2].Width = 80;
-                        dataGridView1.Columns[3].Width = 120;
-                        dataGridView1.Columns[4].Width = 120;
+                        dgvCheckList.Columns[0].Width = 80;
+                        dgvCheckList.Columns[1].Width = 80;
+                        dgvCheckList.Columns[2].Width = 80;
+                        dgvCheckList.Columns[3].Width = 120;
+                        dgvCheckList.Columns[4].Width = 120;
                     }
                 }
             }
@@ -124,7 +120,7 @@ namespace WeldeNix
 
         private void btn_Print_Click(object sender, EventArgs e)
         {
-            if (dataGridView1.Rows.Count > 0)
+            if (dgvCheckList.Rows.Count > 0)
             {
                 try
                 {                    
@@ -145,19 +141,19 @@ namespace WeldeNix
         {
             //设置每行的内容
             gridPrint.Cell(2, 5).Text = DateTime.Now.ToShortDateString();
-            for (int i = 0; i < dataGridView1.Rows.Count; i++)
+            for (int i = 0; i < dgvCheckList.Rows.Count; i++)
             {
-                gridPrint.Cell(4 + i, 1).Text = dataGridView1.Rows[i].Cells[2].Value.ToString();
-                if (dataGridView1.Rows[i].Cells[3].Value.ToString()!="")
+                gridPrint.Cell(4 + i, 1).Text = dgvCheckList.Rows[i].Cells[2].Value.ToString();
+                if (dgvCheckList.Rows[i].Cells[3].Value.ToString()!="")
                 {
-                    gridPrint.Cell(4 + i, 2).Text = Convert.ToDateTime(dataGridView1.Rows[i].Cells[3].Value.ToString()).ToShortDateString();
+                    gridPrint.Cell(4 + i, 2).Text = Convert.ToDateTime(dgvCheckList.Rows[i].Cells[3].Value.ToString()).ToShortDateString();
                 }
                 else
                 {
-                    gridPrint.Cell(4 + i, 2).Text = dataGridView1.Rows[i].Cells[3].Value.ToString();
+                    gridPrint.Cell(4 + i, 2).Text = dgvCheckList.Rows[i].Cells[3].Value.ToString();
                 }
-                gridPrint.Cell(4 + i, 3).Text = Convert.ToDateTime(dataGridView1.Rows[i].Cells[4].Value.ToString()).ToShortDateString();
-                gridPrint.Cell(4 + i, 4).Text = dataGridView1.Rows[i].Cells[0].Value.ToString();
+                gridPrint.Cell(4 + i, 3).Text = Convert.ToDateTime(dgvCheckList.Rows[i].Cells[4].Value.ToString()).ToShortDateString();
+                gridPrint.Cell(4 + i, 4).Text = dgvCheckList.Rows[i].Cells[0].Value.ToString();
             }
         }
     }

@@ -167,10 +167,6 @@ namespace WeldeNix
             // The rental mode text plus "价格" names a price column, so mode "日租" reads column
             // "日租价格". Renaming a mode or a column breaks this lookup.
             string cPriceType = comZuLinModey.Text + "价格";
-            // Whole days between the two dates only; the hour pickers are ignored, so 1st 18:00 to
-            // 3rd 09:00 gives 2.
-            TimeSpan tsRentDate = Convert.ToDateTime(dtpDaoDate.Value.ToShortDateString()) - Convert.ToDateTime(dtpComDate.Value.ToShortDateString());
-            int iRentDate = tsRentDate.Days;
             if (rdoDcZulin.Checked == true)//单车租赁
             {
                 if (addTable.Rows.Count > 0)     //[''避免出错]
@@ -236,7 +232,6 @@ namespace WeldeNix
 
                 if (rdoZdJiSuan.Checked == true)//计算
                 {
-                    float cPriceTotYj = 0;
                     float cPriceTotZj = 0;
                     for (int i = 0; i <= GridCarList.Rows.Count - 1; i++)
                     {
@@ -309,8 +304,6 @@ namespace WeldeNix
 
                 string cPriceType = comZuLinModey.Text + "价格";
                 
-                TimeSpan tsRentDate = Convert.ToDateTime(dtpDaoDate.Value.ToShortDateString()) - Convert.ToDateTime(dtpComDate.Value.ToShortDateString());
-                int iRentDate = tsRentDate.Days;
 
                 int iRowCount = GridCarList.Rows.Count;
                 if (rdoDcZulin.Checked == true)//单车租赁
@@ -391,7 +384,6 @@ namespace WeldeNix
                     if (rdoZdJiSuan.Checked == true)//计算
                     {
 
-                        float cPriceTot = 0;
                         float cPriceTotZj = 0;
                         for (int i = 0; i <= GridCarList.Rows.Count - 1; i++)
                         {
@@ -555,12 +547,9 @@ namespace WeldeNix
             else
             {
                 string cPriceType = comZuLinModey.Text + "价格";
-                TimeSpan tsRentDate = Convert.ToDateTime(dtpDaoDate.Value.ToShortDateString()) - Convert.ToDateTime(dtpComDate.Value.ToShortDateString());
-                int iRentDate = tsRentDate.Days;
 
                 if (rdoZdJiSuan.Checked == true)//计算
                 {
-                    float cPriceTotYj = 0;
                     float cPriceTotZj = 0;
                     for (int i = 0; i <= GridCarList.Rows.Count - 1; i++)
                     {
@@ -705,10 +694,7 @@ namespace WeldeNix
                 if (GridCarList.Rows.Count > 0)//判断是否有客户提交车辆数据
                 {
                     string cPriceType = comZuLinModey.Text + "价格";
-                    TimeSpan tsRentDate = Convert.ToDateTime(dtpDaoDate.Value.ToShortDateString()) - Convert.ToDateTime(dtpComDate.Value.ToShortDateString());
-                    int iRentDate = tsRentDate.Days;
 
-                    float cPriceTotYj = 0;
                     float cPriceTotZj = 0;
                     for (int i = 0; i <= GridCarList.Rows.Count - 1; i++)
                     {
@@ -744,10 +730,7 @@ namespace WeldeNix
                 if (GridCarList.Rows.Count > 0)//判断是否有客户提交车辆数据
                 {
                     string cPriceType = comZuLinModey.Text + "价格";
-                    TimeSpan tsRentDate = Convert.ToDateTime(dtpDaoDate.Value.ToShortDateString()) - Convert.ToDateTime(dtpComDate.Value.ToShortDateString());
-                    int iRentDate = tsRentDate.Days;
 
-                    float cPriceTotYj = 0;
                     float cPriceTotZj = 0;
                     for (int i = 0; i <= GridCarList.Rows.Count - 1; i++)
                     {

@@ -87,7 +87,7 @@ namespace WeldeNix
             }
             // Only the system admin, or a user with userAllow "1", may choose another branch.
             // Everyone else is fixed to their own branch.
-            if (cCheckLogin.userTableList.Rows[0]["userCode"].ToString() != WeldeNix.gSystemInfo.gSystemAdminUser && cCheckLogin.userTableList.Rows[0]["userAllow"].ToString() != "1")
+            if (cCheckLogin.userTableList.Rows[0]["userCode"].ToString() != gSystemInfo.gSystemAdminUser && cCheckLogin.userTableList.Rows[0]["userAllow"].ToString() != "1")
             {
                 com_UserPart.Text = cCheckLogin.userTableList.Rows[0]["groupShortName"].ToString();
                 com_UserPart.Enabled = false;
@@ -100,7 +100,7 @@ namespace WeldeNix
 
 
             //给操作员赋值
-            txt_Dealer.Text = WeldeNix.cCheckLogin.userTableList.Rows[0]["userName"].ToString();
+            txt_Dealer.Text = cCheckLogin.userTableList.Rows[0]["userName"].ToString();
         }
 
 
@@ -190,19 +190,19 @@ namespace WeldeNix
             DataTable dtInfo = cCarRentManager.getRentInfobyClient(cCliID);
             if (dtInfo.Rows.Count > 0)
             {
-                string ss = "";
+                string cStr = "";
                 for (int i = 0; i < dtInfo.Rows.Count; i++)
                 {
                     if (i == dtInfo.Rows.Count - 1)
                     {
-                        ss = ss + dtInfo.Rows[i][0].ToString();
+                        cStr = cStr + dtInfo.Rows[i][0].ToString();
                     }
                     else
                     {
-                        ss = ss + dtInfo.Rows[i][0].ToString() + "、";
+                        cStr = cStr + dtInfo.Rows[i][0].ToString() + "、";
                     }
                 }
-                gFormOption.userMessageBox("该客户在  " + ss + "  有在租车辆!", "INFO");
+                gFormOption.userMessageBox("该客户在  " + cStr + "  有在租车辆!", "INFO");
             }
         }
 
@@ -229,10 +229,6 @@ namespace WeldeNix
                     addTable = cCarRentManager.getCar(cCarID);
 
                     string mode = comZuLinModey.Text + "价格";
-                    // Both dates are cut to their date part first, so whole days are counted and
-                    // the hour pickers play no part.
-                    TimeSpan timespan = Convert.ToDateTime(dtpDaoDate.Value.ToShortDateString()) - Convert.ToDateTime(dtpComDate.Value.ToShortDateString());
-                    int day = timespan.Days;
 
                     int rowsCount = GridCarList.Rows.Count;
                     //如果是单车租赁，先删除原来的
@@ -326,7 +322,6 @@ namespace WeldeNix
                         //自动运算
                         if (rdoZdJiSuan.Checked)
                         {
-                            float money1 = 0;
                             float money2 = 0;
                             for (int i = 0; i <= GridCarList.Rows.Count - 1; i++)
                             {
@@ -395,14 +390,12 @@ namespace WeldeNix
                 }
                 else
                 {
-                    frmGetCarInfo frmGetCarInfo = new frmGetCarInfo();
-                    frmGetCarInfo.ShowDialog();
+                    frmGetCarInfo frmgetcar = new frmGetCarInfo();
+                    frmgetcar.ShowDialog();
                     addTable = cCarRentManager.getCar(cCarID);
                     if (addTable.Rows.Count > 0)
                     {
                         string mode = comZuLinModey.Text + "价格";
-                        TimeSpan timespan = Convert.ToDateTime(dtpDaoDate.Value.ToShortDateString()) - Convert.ToDateTime(dtpComDate.Value.ToShortDateString());
-                        int day = timespan.Days;
 
                         int rowsCount = GridCarList.Rows.Count;
                         //如果是单车租赁，先删除原来的
@@ -482,7 +475,6 @@ namespace WeldeNix
                             //自动运算
                             if (rdoZdJiSuan.Checked)
                             {
-                                float money1 = 0;
                                 float money2 = 0;
                                 for (int i = 0; i <= GridCarList.Rows.Count - 1; i++)
                                 {
@@ -580,14 +572,14 @@ namespace WeldeNix
                             return;
                         }
                     }
-                    cCarRentManager cCarRentManager = new cCarRentManager();
+                    cCarRentManager manager = new cCarRentManager();
                     
                     //生成合同编码
-                    cCarRentManager.rConCode = WeldeNix.gFormOption.getConCode("1001");
-                    cConCode = cCarRentManager.rConCode;
+                    manager.rConCode = gFormOption.getConCode("1001");
+                    cConCode = manager.rConCode;
                 
                     //出租车辆客户信息
-                    cCarRentManager.rCliID = Convert.ToInt32(GridCliList.Rows[0].Cells["客户编号"].Value);
+                    manager.rCliID = Convert.ToInt32(GridCliList.Rows[0].Cells["客户编号"].Value);
                     //出租车辆信息
                     ArrayList al = new ArrayList();
 
@@ -596,12 +588,12 @@ namespace WeldeNix
                     // edited mileage.
                     for (int i = 0; i < GridCarList.Rows.Count; i++)
                     {
-                        cCarRentManager.rCarID = cCarRentManager.rCarID + Convert.ToString(GridCarList.Rows[i].Cells["车辆编号"].Value);
-                        cCarRentManager.rCarCode = cCarRentManager.rCarCode + Convert.ToString(GridCarList.Rows[i].Cells["车牌号"].Value);
+                        manager.rCarID = manager.rCarID + Convert.ToString(GridCarList.Rows[i].Cells["车辆编号"].Value);
+                        manager.rCarCode = manager.rCarCode + Convert.ToString(GridCarList.Rows[i].Cells["车牌号"].Value);
                         if (i != GridCarList.Rows.Count - 1)
                         {
-                            cCarRentManager.rCarID = cCarRentManager.rCarID + ",";
-                            cCarRentManager.rCarCode = cCarRentManager.rCarCode+ ",";
+                            manager.rCarID = manager.rCarID + ",";
+                            manager.rCarCode = manager.rCarCode+ ",";
                         }
                         cCarRentManager cTmpRent = new cCarRentManager();
                         cTmpRent.oneCar = Convert.ToInt32(GridCarList.Rows[i].Cells["车辆编号"].Value);
@@ -610,53 +602,53 @@ namespace WeldeNix
                         cTmpRent.nowPath = Convert.ToInt32(Convert.ToSingle(GridCarList.Rows[i].Cells["当前里程"].Value));
                         al.Add(cTmpRent);
                     }
-                    cCarCode = cCarRentManager.rCarCode;
+                    cCarCode = manager.rCarCode;
                     //出租客户类型
                     if (rdoPtClient.Checked)
                     {
-                        cCarRentManager.rCliType = "客户";
+                        manager.rCliType = "客户";
                     }
                     else
                     {
-                        cCarRentManager.rCliType = "会员";
+                        manager.rCliType = "会员";
                     }
                     //租赁类型
                     if (rdoDcZulin.Checked)
                     {
-                        cCarRentManager.rRentType = "单车租赁";
+                        manager.rRentType = "单车租赁";
                     }
                     else
                     {
-                        cCarRentManager.rRentType = "多车租赁";
+                        manager.rRentType = "多车租赁";
                     }
-                    cCarRentManager.rRentModel = comZuLinModey.Text;
-                    cCarRentManager.rRegDate = dtpRegDate.Value;
+                    manager.rRentModel = comZuLinModey.Text;
+                    manager.rRegDate = dtpRegDate.Value;
 
                     string dateTime = dtpComDate.Value.ToShortDateString();
                     string hourTime = dtpComSfDate.Value.Hour.ToString();
                     // Only the hour of the time picker is kept and minutes are dropped. For
                     // example, 14:35 becomes 14:00:00.
-                    cCarRentManager.rRentDate = Convert.ToDateTime(dateTime + " " + hourTime + ":00:00");
-                    rentStart = cCarRentManager.rRentDate.ToString();
+                    manager.rRentDate = Convert.ToDateTime(dateTime + " " + hourTime + ":00:00");
+                    rentStart = manager.rRentDate.ToString();
 
                     string daoTime = dtpDaoDate.Value.ToShortDateString();
                     string daoHour = dtpDaoSfDate.Value.Hour.ToString();
-                    cCarRentManager.rReturnDate = Convert.ToDateTime(daoTime + " " + daoHour + ":00:00");
-                    rentEnd = cCarRentManager.rReturnDate.ToString();
+                    manager.rReturnDate = Convert.ToDateTime(daoTime + " " + daoHour + ":00:00");
+                    rentEnd = manager.rReturnDate.ToString();
                     // The deposit text must parse as a number. In manual mode the user may have
                     // typed anything, or left it empty after a reset; then nothing is saved.
-                    if (!float.TryParse(txtYaIinMoney.Text, out cCarRentManager.rRentMoney))
+                    if (!float.TryParse(txtYaIinMoney.Text, out manager.rRentMoney))
                     {
                         gFormOption.userMessageBox("输入字符串有误，请重新输入!", "INFO");
                         return;
                     }
-                    cCarRentManager.rPassMan = txtPeorle.Text;
-                    cCarRentManager.rDealMan = txt_Dealer.Text;
-                    cCarRentManager.rDriver = txt_Driver.Text;
+                    manager.rPassMan = txtPeorle.Text;
+                    manager.rDealMan = txt_Dealer.Text;
+                    manager.rDriver = txt_Driver.Text;
                     // GroupID comes from the branch combo's SelectedValueChanged handler, not from
                     // the text shown. It stays 0 if no name ever matched.
-                    cCarRentManager.rGroupID =GroupID;
-                    cCarRentManager.rCarBreak = txt_CarBreak.Text;
+                    manager.rGroupID =GroupID;
+                    manager.rCarBreak = txt_CarBreak.Text;
                     //获取车辆附加信息
                     foreach (Control c in groupI.Controls)
                     {
@@ -668,11 +660,11 @@ namespace WeldeNix
                                 {
                                     if(c.Name != "check_Other")
                                     {
-                                        cCarRentManager.rCarAdd = cCarRentManager.rCarAdd + c.Text + "、";
+                                        manager.rCarAdd = manager.rCarAdd + c.Text + "、";
                                     }
                                     else
                                     {
-                                        cCarRentManager.rCarAdd = cCarRentManager.rCarAdd + txt_Other.Text + "、";
+                                        manager.rCarAdd = manager.rCarAdd + txt_Other.Text + "、";
                                     }
                                 }
                             }
@@ -681,25 +673,25 @@ namespace WeldeNix
                     //如果有担保人
                     if (che_IscAss.Checked)
                     {
-                        cCarRentManager.rAssMan = txt_cAssMan.Text;
-                        cCarRentManager.rAssCard = com_cAssCard.Text;
-                        cCarRentManager.rAssCarNum = txt_cAssNum.Text;
-                        cCarRentManager.rAssPhone = txt_cAssPhone.Text;
-                        cCarRentManager.rAssUnit = txt_cAssUnit.Text;
+                        manager.rAssMan = txt_cAssMan.Text;
+                        manager.rAssCard = com_cAssCard.Text;
+                        manager.rAssCarNum = txt_cAssNum.Text;
+                        manager.rAssPhone = txt_cAssPhone.Text;
+                        manager.rAssUnit = txt_cAssUnit.Text;
                     }
                     else
                     {
-                        cCarRentManager.rAssMan = "";
-                        cCarRentManager.rAssCard = "";
-                        cCarRentManager.rAssCarNum = "";
-                        cCarRentManager.rAssPhone = "";
-                        cCarRentManager.rAssUnit = "";
+                        manager.rAssMan = "";
+                        manager.rAssCard = "";
+                        manager.rAssCarNum = "";
+                        manager.rAssPhone = "";
+                        manager.rAssUnit = "";
                     }
-                    cCarRentManager.rRemark = txt_reMark.Text;
+                    manager.rRemark = txt_reMark.Text;
 
                     // yID is non-zero only when a booking was loaded, which ties the new contract
                     // to that booking. A return of 0 is treated as failure.
-                    if (cCarRentManager.cAdd_Save_EditCar("ADD", 0, yID,al) == 0)
+                    if (manager.cAdd_Save_EditCar("ADD", 0, yID,al) == 0)
                     {
                         gFormOption.userMessageBox("保存失败,请与管理员联系!", "INFO");
                     }
@@ -750,12 +742,9 @@ namespace WeldeNix
             else
             {
                 string mode = comZuLinModey.Text + "价格";
-                TimeSpan timespan = Convert.ToDateTime(dtpDaoDate.Value.ToShortDateString()) - Convert.ToDateTime(dtpComDate.Value.ToShortDateString());
-                int day = timespan.Days;
                 rentPrice = "";
                 if (rdoZdJiSuan.Checked)
                 {
-                    float money1 = 0;
                     float money2 = 0;
                     for (int i = 0; i <= GridCarList.Rows.Count - 1; i++)
                     {
@@ -949,12 +938,9 @@ namespace WeldeNix
                             {
                                 string mode = comZuLinModey.Text + "价格";
                                 rentPrice = "";
-                                TimeSpan timespan = Convert.ToDateTime(dtpDaoDate.Value.ToShortDateString()) - Convert.ToDateTime(dtpComDate.Value.ToShortDateString());
-                                int day = timespan.Days;
 
                                 if (rdoZdJiSuan.Checked)
                                 {
-                                    float money1 = 0;
                                     float money2 = 0;
                                     for (int i = 0; i <= GridCarList.Rows.Count - 1; i++)
                                     {
@@ -1119,10 +1105,7 @@ namespace WeldeNix
                 {
                     rentPrice = "";
                     string mode = comZuLinModey.Text + "价格";
-                    TimeSpan timespan = Convert.ToDateTime(dtpDaoDate.Value.ToShortDateString()) - Convert.ToDateTime(dtpComDate.Value.ToShortDateString());
-                    int day = timespan.Days;
 
-                    float money1 = 0;
                     float money2 = 0;
                     for (int i = 0; i <= GridCarList.Rows.Count - 1; i++)
                     {
@@ -1167,10 +1150,7 @@ namespace WeldeNix
                 {
                     rentPrice = "";
                     string mode = comZuLinModey.Text + "价格";
-                    TimeSpan timespan = Convert.ToDateTime(dtpDaoDate.Value.ToShortDateString()) - Convert.ToDateTime(dtpComDate.Value.ToShortDateString());
-                    int day = timespan.Days;
 
-                    float money1 = 0;
                     float money2 = 0;
                     for (int i = 0; i <= GridCarList.Rows.Count - 1; i++)
                     {

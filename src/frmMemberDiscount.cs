@@ -27,7 +27,7 @@ namespace WeldeNix
                 GridInfo.Rows = rowCount + 1;
                 GridInfo.Cols = 3;
                 GridInfo.FrozenCols = 1;
-                GridInfo.Range(1, 1, rowCount, 1).Alignment = (AlignmentEnum)8;
+                GridInfo.Range(1, 1, rowCount, 1).Alignment = AlignmentEnum.CenterCenter;
 
                 GridInfo.Cell(0, 1).Text = "会员等级";
                 GridInfo.Cell(0, 2).Text = "折扣(小数)";
@@ -90,13 +90,12 @@ namespace WeldeNix
                 sql += "DELETE FROM tbl_MemberDiscount WHERE 1=1";
                 for (int i = 1; i < GridInfo.Rows; i++)
                 {
-                    String strtemp = sql;
                     string member = GridInfo.Cell(i, 1).Text.Replace("'", "''");
                     // Invariant culture keeps a dot as the decimal separator inside the SQL text.
                     string discount = Convert.ToSingle(GridInfo.Cell(i, 2).Text).ToString(CultureInfo.InvariantCulture);
                     // Statements are joined with ‖, the separator gRunSQLTransaction is handed;
                     // e.g. two levels give DELETE‖INSERT‖INSERT.
-                    sql = strtemp + '‖' + "INSERT INTO tbl_MemberDiscount (varMember,varDiscount) VALUES('"+member+"',"+discount+")";
+                    sql += '‖' + "INSERT INTO tbl_MemberDiscount (varMember,varDiscount) VALUES('"+member+"',"+discount+")";
                 }
                 gDataBaseOption gdb=new gDataBaseOption();
                 if (gdb.gRunSQLTransaction(sql))

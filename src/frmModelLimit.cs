@@ -322,7 +322,7 @@ namespace WeldeNix
         /// </summary>
         private void TreeModel_AfterSelect(object sender, TreeViewEventArgs e)
         {
-            if (e.Node.Name.ToString() ==  "")
+            if (e.Node.Name ==  "")
             {
                 return;
             }
@@ -330,7 +330,7 @@ namespace WeldeNix
             GridUser.Column(1).Locked = false;
             // Strips the leading "T". "TR2-5-12" gives "R2-5-12", which still matches the R2 check
             // below.
-            strModelKey = e.Node.Name.ToString().Substring(1, e.Node.Name.ToString().Length - 1);
+            strModelKey = e.Node.Name.Substring(1, e.Node.Name.Length - 1);
             // For keys holding "R1" or "R2", only the use right can be edited. Add, edit and
             // delete stay locked.
             if (strModelKey.Contains("R2") || strModelKey.Contains("R1"))
@@ -472,7 +472,6 @@ namespace WeldeNix
                     return;
                 }
                 ArrayList theArray = new ArrayList();
-                theArray.Clear();
                 // Only rows ticked in column 1 are saved.
                 for (int i = 1; i <= GridUser.Rows - 1; i++)
                 {

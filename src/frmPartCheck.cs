@@ -114,9 +114,9 @@ namespace WeldeNix {
                             // Only the hourly model multiplies by hours; every other model
                             // multiplies the unit price by days.
                             if (price == "时租价格") {
-                                sAll += Convert.ToSingle((c * hours));
+                                sAll += c * hours;
                             } else {
-                                sAll += Convert.ToSingle((c * days));
+                                sAll += c * days;
                             }
 
                             // Builds a comma-separated list of quoted plate numbers, with no comma

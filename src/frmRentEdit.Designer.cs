@@ -57,9 +57,9 @@ namespace WeldeNix
             this.rdoDcZulin = new System.Windows.Forms.RadioButton();
             this.label13 = new System.Windows.Forms.Label();
             this.txt_state = new System.Windows.Forms.TextBox();
-            this.button1 = new System.Windows.Forms.Button();
-            this.button2 = new System.Windows.Forms.Button();
-            this.button3 = new System.Windows.Forms.Button();
+            this.btn_Reset = new System.Windows.Forms.Button();
+            this.btn_Ok = new System.Windows.Forms.Button();
+            this.btn_Close = new System.Windows.Forms.Button();
             this.btn_Find = new System.Windows.Forms.Button();
             this.com_ConCode = new System.Windows.Forms.ComboBox();
             this.label4 = new System.Windows.Forms.Label();
@@ -475,35 +475,35 @@ namespace WeldeNix
             this.txt_state.Size = new System.Drawing.Size(139, 21);
             this.txt_state.TabIndex = 0;
             // 
-            // button1
+            // btn_Reset
             // 
-            this.button1.Location = new System.Drawing.Point(368, 405);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(75, 23);
-            this.button1.TabIndex = 4;
-            this.button1.Text = "重置";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btn_Reset.Location = new System.Drawing.Point(368, 405);
+            this.btn_Reset.Name = "btn_Reset";
+            this.btn_Reset.Size = new System.Drawing.Size(75, 23);
+            this.btn_Reset.TabIndex = 4;
+            this.btn_Reset.Text = "重置";
+            this.btn_Reset.UseVisualStyleBackColor = true;
+            this.btn_Reset.Click += new System.EventHandler(this.btn_Reset_Click);
             // 
-            // button2
+            // btn_Ok
             // 
-            this.button2.Location = new System.Drawing.Point(483, 405);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(75, 23);
-            this.button2.TabIndex = 5;
-            this.button2.Text = "保存退出";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.btn_Ok.Location = new System.Drawing.Point(483, 405);
+            this.btn_Ok.Name = "btn_Ok";
+            this.btn_Ok.Size = new System.Drawing.Size(75, 23);
+            this.btn_Ok.TabIndex = 5;
+            this.btn_Ok.Text = "保存退出";
+            this.btn_Ok.UseVisualStyleBackColor = true;
+            this.btn_Ok.Click += new System.EventHandler(this.btn_Ok_Click);
             // 
-            // button3
+            // btn_Close
             // 
-            this.button3.Location = new System.Drawing.Point(598, 405);
-            this.button3.Name = "button3";
-            this.button3.Size = new System.Drawing.Size(75, 23);
-            this.button3.TabIndex = 6;
-            this.button3.Text = "取消退出";
-            this.button3.UseVisualStyleBackColor = true;
-            this.button3.Click += new System.EventHandler(this.button3_Click);
+            this.btn_Close.Location = new System.Drawing.Point(598, 405);
+            this.btn_Close.Name = "btn_Close";
+            this.btn_Close.Size = new System.Drawing.Size(75, 23);
+            this.btn_Close.TabIndex = 6;
+            this.btn_Close.Text = "取消退出";
+            this.btn_Close.UseVisualStyleBackColor = true;
+            this.btn_Close.Click += new System.EventHandler(this.btn_Close_Click);
             // 
             // btn_Find
             // 
@@ -573,9 +573,9 @@ namespace WeldeNix
             this.ClientSize = new System.Drawing.Size(687, 436);
             this.Controls.Add(this.com_ConCode);
             this.Controls.Add(this.btn_Find);
-            this.Controls.Add(this.button3);
-            this.Controls.Add(this.button2);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.btn_Close);
+            this.Controls.Add(this.btn_Ok);
+            this.Controls.Add(this.btn_Reset);
             this.Controls.Add(this.txt_state);
             this.Controls.Add(this.tabControl1);
             this.Controls.Add(this.label2);
@@ -603,9 +603,9 @@ namespace WeldeNix
         private System.Windows.Forms.TabControl tabControl1;
         private System.Windows.Forms.TabPage tabPage3;
         private System.Windows.Forms.TextBox txt_state;
-        private System.Windows.Forms.Button button1;
-        private System.Windows.Forms.Button button2;
-        private System.Windows.Forms.Button button3;
+        private System.Windows.Forms.Button btn_Reset;
+        private System.Windows.Forms.Button btn_Ok;
+        private System.Windows.Forms.Button btn_Close;
         private System.Windows.Forms.Label label13;
         private System.Windows.Forms.RadioButton rdoDuoCheZuLin;
         private System.Windows.Forms.RadioButton rdoDcZulin;

@@ -310,7 +310,7 @@ namespace WeldeNix
         }
 
         // 重置
-        private void button1_Click(object sender, EventArgs e)
+        private void btn_Reset_Click(object sender, EventArgs e)
         {
             // A zID of 0 means no contract has been loaded, so there is nothing to reset.
             if (zID == 0)
@@ -369,13 +369,13 @@ namespace WeldeNix
         }
 
         // 取消退出
-        private void button3_Click(object sender, EventArgs e)
+        private void btn_Close_Click(object sender, EventArgs e)
         {
             this.Close();
         }
 
         // 保存退出
-        private void button2_Click(object sender, EventArgs e)
+        private void btn_Ok_Click(object sender, EventArgs e)
         {
             // The form's Tag is passed to the permission check, so the form must be opened with
             // Tag set.

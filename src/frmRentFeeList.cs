@@ -34,8 +34,6 @@ namespace WeldeNix
         private void btn_check_Click(object sender, EventArgs e)
         {
             string strsql = "";
-            DateTime t1 = Convert.ToDateTime(dtpStar.Value.ToShortDateString());
-            DateTime t2 = Convert.ToDateTime(dtpEnd.Value.ToShortDateString() + " 23:59:59");
             if (comItem.Text.Trim() != "")
             {
                 strsql = strsql + " AND (" + this.comItem.Text + " LIKE '%" + this.txtfind.Text.Trim().Replace("'", "''") + "%')";

@@ -11,7 +11,7 @@ namespace WeldeNix
             this.label1 = new System.Windows.Forms.Label();
             this.dtpFacDate = new System.Windows.Forms.DateTimePicker();
             this.label9 = new System.Windows.Forms.Label();
-            this.checkBox1 = new System.Windows.Forms.CheckBox();
+            this.check_FacDate = new System.Windows.Forms.CheckBox();
             this.groupA = new System.Windows.Forms.GroupBox();
             this.txt_cardNum = new System.Windows.Forms.TextBox();
             this.txt_card = new System.Windows.Forms.TextBox();
@@ -121,15 +121,15 @@ namespace WeldeNix
             this.label9.TabIndex = 69;
             this.label9.Text = "实际还车日期:";
             // 
-            // checkBox1
+            // check_FacDate
             // 
-            this.checkBox1.AutoSize = true;
-            this.checkBox1.Location = new System.Drawing.Point(282, 16);
-            this.checkBox1.Name = "checkBox1";
-            this.checkBox1.Size = new System.Drawing.Size(15, 14);
-            this.checkBox1.TabIndex = 72;
-            this.checkBox1.UseVisualStyleBackColor = true;
-            this.checkBox1.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.check_FacDate.AutoSize = true;
+            this.check_FacDate.Location = new System.Drawing.Point(282, 16);
+            this.check_FacDate.Name = "check_FacDate";
+            this.check_FacDate.Size = new System.Drawing.Size(15, 14);
+            this.check_FacDate.TabIndex = 72;
+            this.check_FacDate.UseVisualStyleBackColor = true;
+            this.check_FacDate.CheckedChanged += new System.EventHandler(this.check_FacDate_CheckedChanged);
             // 
             // groupA
             // 
@@ -793,7 +793,7 @@ namespace WeldeNix
             this.Controls.Add(this.groupC);
             this.Controls.Add(this.groupB);
             this.Controls.Add(this.groupA);
-            this.Controls.Add(this.checkBox1);
+            this.Controls.Add(this.check_FacDate);
             this.Controls.Add(this.dtpFacDate);
             this.Controls.Add(this.label9);
             this.Controls.Add(this.com_ConCode);
@@ -824,7 +824,7 @@ namespace WeldeNix
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.DateTimePicker dtpFacDate;
         private System.Windows.Forms.Label label9;
-        private System.Windows.Forms.CheckBox checkBox1;
+        private System.Windows.Forms.CheckBox check_FacDate;
         private System.Windows.Forms.GroupBox groupA;
         private System.Windows.Forms.GroupBox groupB;
         private System.Windows.Forms.GroupBox groupC;

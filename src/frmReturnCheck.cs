@@ -55,13 +55,13 @@ namespace WeldeNix
             {
                 // SelectedValue is the contract ID, because ValueMember was set to "ID" when the
                 // form loaded.
-                int zhao = Convert.ToInt32(com_ConCode.SelectedValue.ToString());
-                if (zhao == 0)
+                int iZuID = Convert.ToInt32(com_ConCode.SelectedValue.ToString());
+                if (iZuID == 0)
                 {
                     gFormOption.userMessageBox("请选择预租合同号!", "INFO");
                     return;
                 }
-                DataTable dtYuCustomer = cCarReturnManager.getZuInfo(zhao);
+                DataTable dtYuCustomer = cCarReturnManager.getZuInfo(iZuID);
                 if (dtYuCustomer.Rows.Count > 0)
                 {
                     // carCode is cleared before each lookup because the loop below only appends to
@@ -97,7 +97,7 @@ namespace WeldeNix
                         float money = 0;
                         // The rental mode text plus "价格" names the price column to read, e.g. "日租"
                         // gives "日租价格". A mode with no matching column makes the row lookup throw.
-                        string judge = txt_rentModel.Text + "价格";
+                        string priceField = txt_rentModel.Text + "价格";
 
                         TimeSpan ts;
                         // For a car swap the billed span runs to the contract return date and the
@@ -106,12 +106,12 @@ namespace WeldeNix
                         if (txt_State.Text.Trim() == "换车")
                         {
                             ts = Convert.ToDateTime(txt_returnDate.Text.Trim()) - Convert.ToDateTime(txt_rentDate.Text.Trim());
-                            checkBox1.Enabled = false;
+                            check_FacDate.Enabled = false;
                         }
                         else
                         {
                             ts = Convert.ToDateTime(dtpFacDate.Value.ToShortDateString()) - Convert.ToDateTime(txt_rentDate.Text.Trim());
-                            checkBox1.Enabled = true;
+                            check_FacDate.Enabled = true;
                         }
                         int hour = 12;
                         // Hourly billing counts whole days times 24 plus a fixed 12 hours, not the
@@ -123,14 +123,14 @@ namespace WeldeNix
                         int rDays = ts.Days + 1;//实际天数
                         for (int i = 0; i < dt.Rows.Count; i++)
                         {
-                            float ins = Convert.ToSingle(dt.Rows[i][judge].ToString());
-                            if (judge == "时租价格")
+                            float price = Convert.ToSingle(dt.Rows[i][priceField].ToString());
+                            if (priceField == "时租价格")
                             {
-                                money += Convert.ToSingle(ins * rHour);
+                                money += price * rHour;
                             }
                             else
                             {
-                                money += Convert.ToSingle(ins * rDays);
+                                money += price * rDays;
                             }
                             // carCode becomes a comma-separated list of quoted plate numbers, e.g.
                             // 'A1','B2', with no comma after the last. It is passed as is to the
@@ -233,9 +233,9 @@ namespace WeldeNix
         /// <summary>
         /// 还车界面选择实际日期--按钮事件
         /// </summary>
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void check_FacDate_CheckedChanged(object sender, EventArgs e)
         {
-            if (checkBox1.Checked)
+            if (check_FacDate.Checked)
             {
                 dtpFacDate.Enabled = true;
             }
@@ -497,7 +497,7 @@ namespace WeldeNix
                 return;
             }
             float money = 0;
-            string judge = txt_rentModel.Text + "价格";
+            string priceField = txt_rentModel.Text + "价格";
 
             // This repeats the rent calculation from the lookup when the actual date changes, but
             // reads prices from the grid. Swap handling and the plate list are not redone here.
@@ -507,14 +507,14 @@ namespace WeldeNix
             int rDays = ts.Days + 1;//实际天数
             for (int i = 0; i < dataCarList.Rows.Count; i++)
             {
-                float ins = Convert.ToSingle(dataCarList.Rows[i].Cells[judge].Value.ToString());
-                if (judge == "时租价格")
+                float price = Convert.ToSingle(dataCarList.Rows[i].Cells[priceField].Value.ToString());
+                if (priceField == "时租价格")
                 {
-                    money += Convert.ToSingle(ins * rHour);
+                    money += price * rHour;
                 }
                 else
                 {
-                    money += Convert.ToSingle(ins * rDays);
+                    money += price * rDays;
                 }
             }
             txt_rentSum.Text = Convert.ToString(money);

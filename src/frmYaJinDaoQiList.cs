@@ -122,11 +122,11 @@ namespace WeldeNix
                                     float priceTemp = Convert.ToSingle(dt.Rows[k][moshiValue].ToString());
                                     if (moshiValue == "时租价格")
                                     {
-                                        zujin += Convert.ToSingle(priceTemp * hour);
+                                        zujin += priceTemp * hour;
                                     }
                                     else
                                     {
-                                        zujin += Convert.ToSingle(priceTemp * days);
+                                        zujin += priceTemp * days;
                                     }
                                 }
 

@@ -61,11 +61,11 @@ namespace WeldeNix.Tests
                     frmRentEdit form = Ui.Open<frmRentEdit>(Ui.Login("Soft", "soft123"), "mnuRentEdit");
                     FindContract(form, "张三  京A10001");
                     Assert.Equal("京A10001", Ui.Get<DataGridView>(form, "GridCarList").Rows[0].Cells["车牌号"].Value);
-                    Ui.Click(form, "button2");
+                    Ui.Click(form, "btn_Ok");
                     Assert.Equal("车辆没有更换，请检查后重试!", dialogs.Last);
 
                     Ui.Get<CheckBox>(form, "check_Change").Checked = true;
-                    Ui.Click(form, "button2");
+                    Ui.Click(form, "btn_Ok");
                     Assert.Equal("请选择车辆!", dialogs.Last);
                     Ui.Get<TextBox>(form, "txtCarCode").Text = "京A10002";
                     Ui.Click(form, "btn_CarFind");
@@ -76,7 +76,7 @@ namespace WeldeNix.Tests
                     Ui.TypeInCell(cars, 0, "当前里程", "8050.6");
                     Ui.Get<DateTimePicker>(form, "date_Change").Value = DateTime.Today;
                     Ui.Get<TextBox>(form, "txt_Reson").Text = "空调故障";
-                    Ui.Click(form, "button2");
+                    Ui.Click(form, "btn_Ok");
                     Assert.Equal("保存成功!", dialogs.Last);
                 }
             });
@@ -115,7 +115,7 @@ namespace WeldeNix.Tests
                     }
                     Assert.Equal("该车辆已经存在,请删除后重试!", dialogs.Last);
                     Ui.Get<DateTimePicker>(form, "date_Change").Value = DateTime.Today;
-                    Ui.Click(form, "button2");
+                    Ui.Click(form, "btn_Ok");
                     Assert.Equal("保存成功!", dialogs.Last);
                 }
             });
@@ -250,7 +250,7 @@ namespace WeldeNix.Tests
                     Assert.Equal("1400", Ui.Get<TextBox>(form, "txt_rentSum").Text);
                     Assert.Equal("0", Ui.Get<TextBox>(form, "txt_stopMoney").Text);
                     Assert.Equal("0", Ui.Get<TextBox>(form, "txt_freeMoney").Text);
-                    Assert.False(Ui.Get<CheckBox>(form, "checkBox1").Enabled);
+                    Assert.False(Ui.Get<CheckBox>(form, "check_FacDate").Enabled);
                     DataGridView cars = Ui.Get<DataGridView>(form, "dataCarList");
                     cars.CurrentCell = cars.Rows[0].Cells[5];
                     Assert.True(cars.BeginEdit(true));

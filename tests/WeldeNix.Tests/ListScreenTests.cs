@@ -50,7 +50,7 @@ namespace WeldeNix.Tests
                 using (Dialogs dialogs = new Dialogs())
                 {
                     frmCarCheck form = Ui.Open<frmCarCheck>(Ui.Login("Soft", "soft123"), "mnuCarCheck");
-                    DataGridView cars = Ui.Get<DataGridView>(form, "dataGridView1");
+                    DataGridView cars = Ui.Get<DataGridView>(form, "dgvCheckList");
                     Assert.Equal(new[] { "京A10001", "京A10003" }, cars.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["车牌号"].Value.ToString()));
 
                     // The next date is picked on the calendar that a double click on the first column opens.
