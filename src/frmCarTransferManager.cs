@@ -20,7 +20,7 @@ namespace WeldeNix
 		
 		public string userName;   //经手人姓名
 		public string userPart;  //经手部门
-		public string rember;   //备注
+		public string reMark;   //备注
 		gDataBaseOption gDb=new gDataBaseOption();
 
 		public int AddProInfo(frmCarTransferManager manager)
@@ -29,7 +29,7 @@ namespace WeldeNix
 			string strSql_Insert="";
 			strSql_Insert=strSql_Insert+" INSERT INTO 车辆过户 (cGroupID,车辆编号,过户姓名,过户单位,过户金额,过户日期,经手人,经手门店,备注) VALUES ("+ " "+ manager.cGroupID + ","+ manager.carID+",'" + SqlText(manager.transferName) + 
 				"','" + SqlText(manager.transferUnit) + "'," + manager.transferMoney+ ",'" + manager.transferDate + "','"+ SqlText(manager.userName) + "','" + 
-				SqlText(manager.userPart) + "','" + SqlText(manager.rember) +"')";
+				SqlText(manager.userPart) + "','" + SqlText(manager.reMark) +"')";
 			strSql_Insert = strSql_Insert+"‖";
 			strSql_Insert = strSql_Insert+" UPDATE 车辆档案 SET 状态='过户' WHERE 车辆编号= "+ manager.carID;
 			strSql_Insert = strSql_Insert+"‖"+" select MAX(cID) As ID FROM 车辆过户";
@@ -43,7 +43,7 @@ namespace WeldeNix
 			strSql_Insert="";
 			strSql_Insert=strSql_Insert+"UPDATE 车辆过户 SET 过户姓名='"+SqlText(manager.transferName)+"',过户单位='"+SqlText(manager.transferUnit)+"',过户金额="+manager.transferMoney+
 				",过户日期='"+manager.transferDate+"',";
-			strSql_Insert=strSql_Insert+" 经手人='"+SqlText(manager.userName)+"',经手门店='"+SqlText(manager.userPart)+"',备注='"+SqlText(manager.rember)+"' WHERE cID="+cID;
+			strSql_Insert=strSql_Insert+" 经手人='"+SqlText(manager.userName)+"',经手门店='"+SqlText(manager.userPart)+"',备注='"+SqlText(manager.reMark)+"' WHERE cID="+cID;
 			strSql_Insert = strSql_Insert+"‖";
 			strSql_Insert = strSql_Insert+" UPDATE 车辆档案 SET 状态='过户' WHERE 车辆编号= "+ manager.carID;
 			strSql_Insert = strSql_Insert+"‖"+" select MAX(cID) As ID FROM 车辆过户";

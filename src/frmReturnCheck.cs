@@ -273,10 +273,10 @@ namespace WeldeNix
                     }
                     if (Convert.ToInt32(dataCarList.Rows[e.RowIndex].Cells[5].Value) > maxDateDis)
                     {
-                        int penaDate = Convert.ToInt32(dataCarList.Rows[e.RowIndex].Cells[5].Value) - maxDateDis;
+                        int penaDis = Convert.ToInt32(dataCarList.Rows[e.RowIndex].Cells[5].Value) - maxDateDis;
                         // The penalty is the kilometres over the allowance times the per-km rate
                         // in column 1. 150 km over at 2 gives 300.
-                        dataCarList.Rows[e.RowIndex].Cells[6].Value = System.Convert.ToString(Convert.ToDouble(penaDate) * penachy);
+                        dataCarList.Rows[e.RowIndex].Cells[6].Value = System.Convert.ToString(penaDis * penachy);
                     }
                     else
                     {
